@@ -1,0 +1,62 @@
+using System;
+using Microsoft.Reporting.WinForms;
+using System.Data.OleDb;
+
+namespace OptionsDataAccess
+{
+   public class rptTradingPercents : ReportService
+    {
+       #region constructor
+       public rptTradingPercents(string reportPath, int accountID, bool allDates, DateTime startDate, DateTime endate)
+           : base(reportPath, accountID, allDates, startDate, endate)
+       {
+           ReportPath = reportPath;
+           // The LEFT JOIN keeps trades with no matching account; the INNER JOIN drops trades
+           // whose strategy is missing.
+           string parent = "SELECT tblAccount.AccountId, tblAccount.AccountName, tblAccount.AccountTypeId, tblTrade.TradeId, tblTrade.DebitTrade, tblTrade.CreditTrade, tblTrade.StrategyId, tblOptionStrategy.StrategyName, tblTrade.Profit, tblTrade.ReturnPct FROM  (tblTrade LEFT JOIN tblAccount ON tblTrade.AccountId = tblAccount.AccountId) INNER JOIN tblOptionStrategy ON tblTrade.StrategyId = tblOptionStrategy.StrategyId";
+           string where = "";
+
+           // Date parameters go in before the account one because OleDb binds by position,
+           // matching the placeholder order in the WHERE text.
+           if (!allDates)
+           {
+
+               ReportParams.Add(new ReportParameter("StartDate", startDate.ToString()));
+               ReportParams.Add(new ReportParameter("EndDate", endate.ToString()));
+
+               OleDbParameter param3 = new OleDbParameter("@StartDate", OleDbType.Date);
+               param3.Value = startDate;
+               SQLParams.Add(param3);
+
+               OleDbParameter param4 = new OleDbParameter("@EndDate", OleDbType.Date);
+               param4.Value = endate;
+               SQLParams.Add(param4);
+
+
+               where = where + " EnterDate >= @StartDate and EnterDate <= @EndDate";
+           }
+
+           // An accountID of 0 means all accounts.
+           if (accountID != 0)
+           {
+               OleDbParameter param1 = new OleDbParameter("@AccountId", OleDbType.Integer);
+               param1.Value = accountID;
+               SQLParams.Add(param1);
+
+               if (where.Length > 0)
+                   where = where + " and tblAccount.AccountId = @AccountId";
+               else
+                   where = where + " tblAccount.AccountId = @AccountId";
+           }
+           // With both filters the tail reads " where  EnterDate >= @StartDate and EnterDate <=
+           // @EndDate and tblAccount.AccountId = @AccountId".
+           if (where.Length > 0)
+               where = " where "+ where;
+
+           parent = parent + where;
+
+           ReportSQL.Add("rptTradingPercents", parent);
+       }
+        #endregion
+    }
+}
