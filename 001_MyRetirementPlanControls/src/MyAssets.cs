@@ -1,14 +1,12 @@
 using System.Data;
-using Compona.MyDate;
 using System.Collections.Generic;
-using Compona.DataGrid;
 using MyRetirementPlanControls.RetireData;
 
 namespace MyRetirementPlanControls
 {
     public class MyAssets
     {
-        private RetireDataSetTableAdapters.MyRetirementNetAssetsTableAdapter Adapter { get; set; }
+        private RetireData.RetireDataSetTableAdapters.MyRetirementNetAssetsTableAdapter Adapter { get; set; }
         public List<MyAmortization> MyAssetAmortization { get; private set; }
         public decimal AssetNetworthRetirement { get; private set; }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Data.OleDb;
 using ComonAlphaForms;
 using MyRetirementPlanControls.RetireData;
@@ -188,18 +189,32 @@ namespace MyRetirementPlanControls
             returnTable.Columns.Add(invetmentBalanceColumn);
             returnTable.Columns.Add(investmentReturnColumn);
 
+            // Need and income are the year-1 figures and grow by inflation each later year; the
+            // resources at retirement are the first year's beginning balance.
+            decimal growth = 1;
+            decimal balance = MyResources.SumAtRetirement;
+            // Year 1 is at the retire age, or at the present age once past it, as YearsInRetirment counts.
+            int age = Math.Max(PlanContext.Age, PlanContext.MyDetailRow.RetireAge);
             // Years run from 1 to YearsInRetirment inclusive, so 25 years gives 25 rows; zero or a
             // negative value returns a table with columns but no rows.
             for (int i = 1; i <= PlanContext.YearsInRetirment; i++)
             {
                 var row = returnTable.NewRow();
+                decimal need = MyNeed.RetirmentNeedTotal * growth;
+                decimal income = MyIncome.RetirementIncome * growth;
+                decimal lumpSums = PlanContext.ds.RetirementLumpSums.Where(l => l.RowState != DataRowState.Deleted && l.Age == age + i - 1).Sum(l => l.Amount);
+                decimal payOut = Math.Max(0, need + lumpSums - income);
+                decimal investmentReturn = balance * (decimal)PlanContext.MyDetailRow.InvestmentReturn;
                 row["Year"] = i;
-                row["LumpSumRequired"] = i;
-                row["SSAIncome"] = i;
-                row["InvestmentPayOut"] = i;
-                row["InvestmentBeginingBalance"] = i;
-                row["InvestmentReturn"] = i;
-                row["InvestmentBalance"] = i;
+                row["AnnualIncomeRequired"] = need;
+                row["LumpSumRequired"] = lumpSums;
+                row["SSAIncome"] = income;
+                row["InvestmentPayOut"] = payOut;
+                row["InvestmentBeginingBalance"] = balance;
+                row["InvestmentReturn"] = investmentReturn;
+                balance = balance + investmentReturn - payOut;
+                row["InvestmentBalance"] = balance;
+                growth *= 1 + (decimal)PlanContext.MyDetailRow.Inflation;
                 returnTable.Rows.Add(row);
                 // Marking rows unchanged lets a consumer calling GetChanges on the returned table
                 // see no pending additions.

@@ -1,4 +1,4 @@
-using MinoViaUtilities;
+using ComonAlphaUtilities;
 using MyRetirementPlanControls.RetireData;
 using MyRetirementPlanControls.RetireData.RetireDataSetTableAdapters;
 using System;

@@ -111,7 +111,7 @@ namespace MyRetirementPlanControls
             this.txtSalary.Multiline = false;
             this.txtSalary.Name = "txtSalary";
             this.txtSalary.NegativeForeColor = System.Drawing.Color.Red;
-            this.txtSalary.NegativeMode = Compona.Windows.Forms.NegativeModes.SignPrefix;
+            this.txtSalary.NegativeMode = Compona.Windows.Forms.NegativeMode.SignPrefix;
             this.txtSalary.NullString = "{null}";
             this.txtSalary.ReadOnly = false;
             this.txtSalary.ShowSpinButton = true;
@@ -147,7 +147,7 @@ namespace MyRetirementPlanControls
             this.txtSalaryIncrease.Multiline = false;
             this.txtSalaryIncrease.Name = "txtSalaryIncrease";
             this.txtSalaryIncrease.NegativeForeColor = System.Drawing.Color.Red;
-            this.txtSalaryIncrease.NegativeMode = Compona.Windows.Forms.NegativeModes.SignPrefix;
+            this.txtSalaryIncrease.NegativeMode = Compona.Windows.Forms.NegativeMode.SignPrefix;
             this.txtSalaryIncrease.NullString = "{null}";
             this.txtSalaryIncrease.ReadOnly = false;
             this.txtSalaryIncrease.ShowSpinButton = true;
@@ -192,7 +192,7 @@ namespace MyRetirementPlanControls
             this.txtInflation.Multiline = false;
             this.txtInflation.Name = "txtInflation";
             this.txtInflation.NegativeForeColor = System.Drawing.Color.Red;
-            this.txtInflation.NegativeMode = Compona.Windows.Forms.NegativeModes.SignPrefix;
+            this.txtInflation.NegativeMode = Compona.Windows.Forms.NegativeMode.SignPrefix;
             this.txtInflation.NullString = "{null}";
             this.txtInflation.ReadOnly = false;
             this.txtInflation.ShowSpinButton = true;
@@ -228,7 +228,7 @@ namespace MyRetirementPlanControls
             this.txtTaxRate.Multiline = false;
             this.txtTaxRate.Name = "txtTaxRate";
             this.txtTaxRate.NegativeForeColor = System.Drawing.Color.Red;
-            this.txtTaxRate.NegativeMode = Compona.Windows.Forms.NegativeModes.SignPrefix;
+            this.txtTaxRate.NegativeMode = Compona.Windows.Forms.NegativeMode.SignPrefix;
             this.txtTaxRate.NullString = "{null}";
             this.txtTaxRate.ReadOnly = false;
             this.txtTaxRate.ShowSpinButton = true;
@@ -264,7 +264,7 @@ namespace MyRetirementPlanControls
             this.txtInvestmentReturn.Multiline = false;
             this.txtInvestmentReturn.Name = "txtInvestmentReturn";
             this.txtInvestmentReturn.NegativeForeColor = System.Drawing.Color.Red;
-            this.txtInvestmentReturn.NegativeMode = Compona.Windows.Forms.NegativeModes.SignPrefix;
+            this.txtInvestmentReturn.NegativeMode = Compona.Windows.Forms.NegativeMode.SignPrefix;
             this.txtInvestmentReturn.NullString = "{null}";
             this.txtInvestmentReturn.ReadOnly = false;
             this.txtInvestmentReturn.ShowSpinButton = true;

@@ -35,10 +35,10 @@ namespace MyRetirementPlanControls
         private Label label2;
         private Label label3;
         private Label label4;
-        private MinoViaForms.CurrencyTextBox txtAmount;
-        private MinoViaForms.CurrencyTextBox txtContribution;
-        private MinoViaForms.DecimalTextBox txtPercent;
-        private MinoViaForms.DecimalTextBox txtContributionGrowth;
+        private ComonAlphaForms.CurrencyTextBox txtAmount;
+        private ComonAlphaForms.CurrencyTextBox txtContribution;
+        private ComonAlphaForms.DecimalTextBox txtPercent;
+        private ComonAlphaForms.DecimalTextBox txtContributionGrowth;
         private Label label5;
         private ErrorProvider errorProvider1;
         private GroupBox groupBox1;
@@ -47,8 +47,8 @@ namespace MyRetirementPlanControls
         private TextBox txtItem;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label9;
-        private MinoViaForms.DecimalTextBox txtEmployerMatchPercent;
-        private MinoViaForms.CurrencyTextBox txtMaxContributes;
+        private ComonAlphaForms.DecimalTextBox txtEmployerMatchPercent;
+        private ComonAlphaForms.CurrencyTextBox txtMaxContributes;
 
         #endregion declaration section
 
@@ -77,16 +77,16 @@ namespace MyRetirementPlanControls
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtAmount = new MinoViaForms.CurrencyTextBox(this.components);
-            this.txtContribution = new MinoViaForms.CurrencyTextBox(this.components);
-            this.txtPercent = new MinoViaForms.DecimalTextBox(this.components);
-            this.txtContributionGrowth = new MinoViaForms.DecimalTextBox(this.components);
+            this.txtAmount = new ComonAlphaForms.CurrencyTextBox(this.components);
+            this.txtContribution = new ComonAlphaForms.CurrencyTextBox(this.components);
+            this.txtPercent = new ComonAlphaForms.DecimalTextBox(this.components);
+            this.txtContributionGrowth = new ComonAlphaForms.DecimalTextBox(this.components);
             this.label5 = new System.Windows.Forms.Label();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.txtEmployerMatchPercent = new MinoViaForms.DecimalTextBox(this.components);
+            this.txtEmployerMatchPercent = new ComonAlphaForms.DecimalTextBox(this.components);
             this.label8 = new System.Windows.Forms.Label();
-            this.txtMaxContributes = new MinoViaForms.CurrencyTextBox(this.components);
+            this.txtMaxContributes = new ComonAlphaForms.CurrencyTextBox(this.components);
             this.label9 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.txtItem = new System.Windows.Forms.TextBox();
@@ -595,13 +595,13 @@ namespace MyRetirementPlanControls
         public void LoadControl()
         {
 
-            System.Collections.Generic.List<MinoViaUtilities.DropDownData> resourcelist =
-            new System.Collections.Generic.List<MinoViaUtilities.DropDownData>();
+            System.Collections.Generic.List<ComonAlphaUtilities.DropDownData> resourcelist =
+            new System.Collections.Generic.List<ComonAlphaUtilities.DropDownData>();
 
-            resourcelist.Add(new MinoViaUtilities.DropDownData("Savings/Bond/CD", 1));
-            resourcelist.Add(new MinoViaUtilities.DropDownData("401k", 2));
-            resourcelist.Add(new MinoViaUtilities.DropDownData("Roth IRA", 3));
-            resourcelist.Add(new MinoViaUtilities.DropDownData("Traditional IRA", 4));
+            resourcelist.Add(new ComonAlphaUtilities.DropDownData("Savings/Bond/CD", 1));
+            resourcelist.Add(new ComonAlphaUtilities.DropDownData("401k", 2));
+            resourcelist.Add(new ComonAlphaUtilities.DropDownData("Roth IRA", 3));
+            resourcelist.Add(new ComonAlphaUtilities.DropDownData("Traditional IRA", 4));
 
 
             this.lstResourcesAvailable.DisplayMember = "DisplayValue";

@@ -92,10 +92,9 @@ namespace OptionsDataAccess
         public static void ExportTabFile(string OutPutFilePath, string OutPutFileName, DataGridView grid)
         {
             DataView dv = null;
-            // The BaseType checks come first so that typed DataTables and DataViews, such as
-            // dataset tables, are also accepted. Any other source leaves dv null and the loop
-            // below throws.
-            if (grid.DataSource.GetType().BaseType == typeof(DataTable))
+            // The first checks accept any DataTable, typed dataset tables included, and DataViews
+            // derived from DataView. Any other source leaves dv null and the loop below throws.
+            if (grid.DataSource is DataTable)
                 dv = ((DataTable)grid.DataSource).DefaultView;
             else if (grid.DataSource.GetType().BaseType == typeof(DataView))
                 dv = (DataView)grid.DataSource;
@@ -189,7 +188,7 @@ namespace OptionsDataAccess
         public static void ExportCSVFile(string OutPutFileName, DataGridView grid)
         {
             DataView dv = null;
-            if (grid.DataSource.GetType().BaseType == typeof(DataTable))
+            if (grid.DataSource is DataTable)
                 dv = ((DataTable)grid.DataSource).DefaultView;
             else if (grid.DataSource.GetType().BaseType == typeof(DataView))
                 dv = (DataView)grid.DataSource;

@@ -14,7 +14,7 @@ namespace OptionsDataAccess
     /// </summary>
     public interface IGlobalControler
     {
-        tblAccount Accounts { get; }
+        tblImportDataAudit Accounts { get; }
         tblAdjustments adjustments { get; }
         string AdvacedSortString { get; set; }
         bool AdvancedSortEnabled { get; set; }

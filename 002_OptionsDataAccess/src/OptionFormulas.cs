@@ -115,7 +115,20 @@ namespace OptionsDataAccess
 
         public static double ImpliedPutVolatility(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
-            return 0.0;
+            // Volatility holds the target put price; bisected as ImpliedCallVolatility does.
+            double UpperBound = 5;
+            double LowerBound = 0;
+            while (UpperBound - LowerBound > .0001)
+            {
+                if ((PutOption(UnderlyingPrice, ExercisePrice, Time, Interest, (UpperBound + LowerBound) / 2.0, Dividend)) > Volatility)
+                {
+                    UpperBound = (UpperBound + LowerBound) / 2.0;
+                }else
+                {
+                    LowerBound = (UpperBound + LowerBound) / 2.0;
+                }
+            }
+            return (UpperBound + LowerBound) / 2.0;
         }
 
         public static double dOne(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)

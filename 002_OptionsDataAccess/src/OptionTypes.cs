@@ -112,7 +112,7 @@ namespace OptionsDataAccess
             if (quantity <= 0)
                 isShort = 1;
             
-            string[] strArray = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M" };
+            string[] strArray = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L" };
             List<string> tempList = new List<string>(strArray);
             SecurityTypeId securityTypeId;
             securityTypeId = SecurityTypeId.Stock;
@@ -120,7 +120,7 @@ namespace OptionsDataAccess
             // or Substring throws.
             if (strikePrice > 0)
             {
-                // The second-to-last character decides the type: A to M gives Call, anything else
+                // The second-to-last character decides the type: A to L gives Call, anything else
                 // gives Put. For example, "QQQAB" has 'A' there, so it is a Call.
                 if (tempList.Contains(symbol.Substring(symbol.Length - 2, 1)))
                     securityTypeId = SecurityTypeId.Call;

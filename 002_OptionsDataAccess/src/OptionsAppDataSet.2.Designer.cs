@@ -186,32 +186,32 @@ namespace OptionsDataAccess {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cg != null)) {
-                    this.cg(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
+                if ((this.rptEvaluateFailureRowChanged != null)) {
+                    this.rptEvaluateFailureRowChanged(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cf != null)) {
-                    this.cf(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
+                if ((this.rptEvaluateFailureRowChanging != null)) {
+                    this.rptEvaluateFailureRowChanging(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ci != null)) {
-                    this.ci(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
+                if ((this.rptEvaluateFailureRowDeleted != null)) {
+                    this.rptEvaluateFailureRowDeleted(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ch != null)) {
-                    this.ch(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
+                if ((this.rptEvaluateFailureRowDeleting != null)) {
+                    this.rptEvaluateFailureRowDeleting(this, new rptEvaluateFailureRowChangeEvent(((rptEvaluateFailureRow)(e.Row)), e.Action));
                 }
             }
             

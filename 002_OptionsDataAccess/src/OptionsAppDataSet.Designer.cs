@@ -477,6 +477,8 @@ namespace OptionsDataAccess {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnTradeId}, true));
                 this.columnTradeId.AutoIncrement = true;
+                this.columnTradeId.AutoIncrementSeed = -1;
+                this.columnTradeId.AutoIncrementStep = -1;
                 this.columnTradeId.AllowDBNull = false;
                 this.columnTradeId.Unique = true;
                 this.columnTickerId.MaxLength = 50;

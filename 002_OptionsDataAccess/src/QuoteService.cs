@@ -84,13 +84,12 @@ namespace OptionsDataAccess
         {
             //See if this is a simulation
             if (OverrideDataConnection)            
-                QuoteDateYahooDataSourceStockSimulate(quoteStringList);            
+                QuotesFromServerStock.AddRange(QuoteDateYahooDataSourceStockSimulate(quoteStringList));            
             else            
                 QuoteDateYahooDataSourceStock(quoteStringList);
 
-            // The simulate and live paths are both called for their side effects here. The live
-            // path appends to QuotesFromServerStock. The simulate path builds its own list, which
-            // is discarded, so in simulation mode this returns the existing contents unchanged.
+            // Both paths append to QuotesFromServerStock: the live path itself, the simulate path
+            // through the list it returns.
             return QuotesFromServerStock;
         }
         /// <summary>
@@ -104,12 +103,13 @@ namespace OptionsDataAccess
             //See if this is a simulation
             if (OverrideDataConnection)
             { 
-                //Do nothing
+                foreach (var thisOption in getOptionChainData)
+                    QuoteDataSimulateYahooDataSourceOptionChain(thisOption.Split('*')[0], UtilityFunctions.ThirdFridayOfMonth(DateTime.ParseExact(thisOption.Split('*')[1], "yyyy-MM", CultureInfo.InvariantCulture)));
             } else
                 QuoteDataYahooDataSourceOptionChain(getOptionChainData);
 
-            // In simulation mode nothing is fetched, and the existing OptionChains is returned as
-            // is.
+            // Both paths append to OptionChains, the simulated one with one chain per "TICKER*YYYY-MM"
+            // key, expiring on the third Friday of that month.
             return OptionChains;
         }
 
@@ -154,7 +154,7 @@ namespace OptionsDataAccess
                 try
                 {                                       
                     //first lets suck down all our quotes for our stocks we are trading.
-                    WebRequest wrq = WebRequest.Create("http://download.finance.yahoo.com/d/quotes.csv?s=" + requestsString + "&f=sl1d1t1c1ohgvj1pp2owern&e=.csv");
+                    WebRequest wrq = WebRequest.Create(Properties.Settings.Default.StockQuoteBaseAddress + "/d/quotes.csv?s=" + requestsString + "&f=sl1d1t1c1ohgvj1pp2owern&e=.csv");
                     // ReSharper restore StringLiteralTypo
                     wrq.Timeout = 30000;
                     // The request times out after 30 seconds (30000 ms).
@@ -442,8 +442,6 @@ namespace OptionsDataAccess
                         multiplier = 1;
 
                     quoteData.change = Convert.ToDecimal(rand.NextDouble() * multiplier);
-                    quoteData.newHigh = new decimal(0);
-                    quoteData.newLow = new decimal(0);
                     // The open is derived from price minus change. For example, a price of 10 and
                     // a change of 0.4 give an open of 9.6.
                     quoteData.open = Convert.ToDecimal(quoteData.price - quoteData.change);
@@ -512,7 +510,7 @@ namespace OptionsDataAccess
                     var optionStuffings = thisOption.Split(Convert.ToChar("*", CultureInfo.InvariantCulture));
                     var ticker = optionStuffings[0];
                     var expireMonth = optionStuffings[1];
-                    var request = WebRequest.Create("http://finance.yahoo.com/q/op?s=" + ticker + "&m=" + expireMonth);
+                    var request = WebRequest.Create(Properties.Settings.Default.OptionChainBaseAddress + "/q/op?s=" + ticker + "&m=" + expireMonth);
                     request.Timeout = 30000;
                     var response = request.GetResponse();
                     var r = new StreamReader(response.GetResponseStream());
@@ -605,13 +603,9 @@ namespace OptionsDataAccess
         /// <param name="expireMonth">The expire month.</param>
         /// <returns></returns>
         /// <remarks></remarks>
-        [SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         private List<QuoteOptionData> QuoteDataSimulateYahooDataSourceOptionChain(String ticker, DateTime expireMonth)
         {
 
-            // This local list hides the OptionChains field, so simulated chains never reach the
-            // shared list.
-            List<QuoteOptionData> OptionChains = new List<QuoteOptionData>();
             try
             {
 

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using OptionsAppDataSet;
+using static OptionsDataAccess.OptionsAppDataSet;
 
 namespace OptionsDataAccess
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Data.OleDb;
 using System.Threading;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {

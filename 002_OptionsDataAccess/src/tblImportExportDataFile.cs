@@ -3,7 +3,6 @@ using System.Data;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Threading;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {

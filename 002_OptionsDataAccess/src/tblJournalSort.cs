@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data;
-using OptionsAppDataSetTableAdapters;
 using ComonAlphaUtilities;
 using System.Threading;
 

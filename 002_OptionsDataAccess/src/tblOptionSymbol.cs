@@ -221,15 +221,14 @@ namespace OptionsDataAccess
         }
 
         /// <summary>
-        /// Deletes symbols whose month and year are both at or below the given date's, once that
-        /// date has passed. The two tests are separate, so for 3/2024 a row for 11/2023 is kept
-        /// because 11 &gt; 3, while 2/2025 is also kept because 2025 &gt; 2024.
+        /// Deletes symbols whose year and month are at or before the given date's, once that date
+        /// has passed. For 3/2024 rows for 11/2023 and 3/2024 go, while 4/2024 is kept.
         /// </summary>
         public void CleanOldOptionValues(DateTime thirdFridayOfMonth)
         {
             if (thirdFridayOfMonth < DateTime.Now)
             {
-                OptionsAppDataSet.tblOptionSymbolsRow[] results = (OptionsAppDataSet.tblOptionSymbolsRow[])tblOptionSymbols.Select("OptionMonth <= " + thirdFridayOfMonth.Month.ToString() + " and OptionYear <= " + thirdFridayOfMonth.Year.ToString());
+                OptionsAppDataSet.tblOptionSymbolsRow[] results = (OptionsAppDataSet.tblOptionSymbolsRow[])tblOptionSymbols.Select("OptionYear < " + thirdFridayOfMonth.Year.ToString() + " or (OptionYear = " + thirdFridayOfMonth.Year.ToString() + " and OptionMonth <= " + thirdFridayOfMonth.Month.ToString() + ")");
                 foreach (OptionsAppDataSet.tblOptionSymbolsRow row in results)
                     row.Delete();
                 // Update sends the deletes to the database through DeleteCommand.

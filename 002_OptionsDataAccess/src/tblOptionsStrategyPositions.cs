@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 
 
-using OptionsAppDataSet;
+using static OptionsDataAccess.OptionsAppDataSet;
 using System.Data.SqlClient;
 namespace OptionsDataAccess
 {

@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {

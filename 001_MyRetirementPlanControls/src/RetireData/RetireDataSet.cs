@@ -897,7 +897,6 @@ namespace MyRetirementPlanControls.RetireData {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ResourceTypeRow : System.Data.DataRow {
             
             private ResourceTypeDataTable tableResourceType;

@@ -13,5 +13,23 @@ namespace OptionsDataAccess.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://download.finance.yahoo.com")]
+        public string StockQuoteBaseAddress {
+            get {
+                return ((string)(this["StockQuoteBaseAddress"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://finance.yahoo.com")]
+        public string OptionChainBaseAddress {
+            get {
+                return ((string)(this["OptionChainBaseAddress"]));
+            }
+        }
     }
 }

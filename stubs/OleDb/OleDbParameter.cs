@@ -1,0 +1,50 @@
+// Stand-in for the Jet OLE DB provider (System.Data.OleDb): a command parameter, bound by position.
+using System.Data.Common;
+
+namespace System.Data.OleDb
+{
+    public enum OleDbType
+    {
+        Integer = 3, Double = 5, Currency = 6, Date = 7, Boolean = 11, Decimal = 14, WChar = 130, DBDate = 133,
+        VarChar = 200, LongVarChar = 201, VarWChar = 202, LongVarWChar = 203
+    }
+
+    public sealed class OleDbParameter : DbParameter, ICloneable
+    {
+        public OleDbParameter() { }
+        public OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
+        public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType) { Size = size; SourceColumn = srcColumn; }
+
+        public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, bool isNullable,
+            byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
+            : this(parameterName, dbType, size, srcColumn) { Direction = direction; IsNullable = isNullable; SourceVersion = srcVersion; Value = value; }
+
+        public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction,
+            byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
+            : this(parameterName, dbType, size, sourceColumn) { Direction = direction; SourceVersion = sourceVersion; SourceColumnNullMapping = sourceColumnNullMapping; Value = value; }
+
+        public OleDbType OleDbType { get; set; }
+        public override DbType DbType { get; set; }
+        public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
+        public override bool IsNullable { get; set; }
+        public override string ParameterName { get; set; }
+        public override int Size { get; set; }
+        public override string SourceColumn { get; set; }
+        public override bool SourceColumnNullMapping { get; set; }
+        public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
+        public override object Value { get; set; }
+        public override void ResetDbType() { }
+
+        object ICloneable.Clone() { return MemberwiseClone(); }
+
+        // Null is SQL NULL; a DBDate parameter carries the date alone, as Jet's DBTYPE_DBDATE does.
+        internal object BoundValue
+        {
+            get
+            {
+                if (Value == null || Value is DBNull) return DBNull.Value;
+                return OleDbType == OleDbType.DBDate && Value is DateTime ? ((DateTime)Value).Date : Value;
+            }
+        }
+    }
+}

@@ -1,0 +1,50 @@
+// Stand-in for the Jet OLE DB provider (System.Data.OleDb): a command's parameters, in binding order.
+using System.Collections;
+using System.Collections.Generic;
+using System.Data.Common;
+
+namespace System.Data.OleDb
+{
+    public sealed class OleDbParameterCollection : DbParameterCollection
+    {
+        readonly List<OleDbParameter> items = new List<OleDbParameter>();
+
+        public new OleDbParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
+
+        public OleDbParameter Add(OleDbParameter value) { items.Add(value); return value; }
+        public OleDbParameter Add(string parameterName, OleDbType oleDbType, int size, string sourceColumn)
+        {
+            return Add(new OleDbParameter(parameterName, oleDbType, size, sourceColumn));
+        }
+        public OleDbParameter AddWithValue(string parameterName, object value)
+        {
+            return Add(new OleDbParameter { ParameterName = parameterName, Value = value });
+        }
+
+        public override int Add(object value) { items.Add((OleDbParameter)value); return items.Count - 1; }
+        public override void AddRange(Array values) { foreach (object value in values) Add(value); }
+        public override void Clear() { items.Clear(); }
+        public override bool Contains(object value) { return items.Contains((OleDbParameter)value); }
+        public override bool Contains(string value) { return IndexOf(value) >= 0; }
+        public override void CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
+        public override int Count { get { return items.Count; } }
+        public override IEnumerator GetEnumerator() { return items.GetEnumerator(); }
+        public override int IndexOf(object value) { return items.IndexOf((OleDbParameter)value); }
+        public override int IndexOf(string parameterName)
+        {
+            return items.FindIndex(p => string.Equals(p.ParameterName, parameterName, StringComparison.OrdinalIgnoreCase));
+        }
+        public override void Insert(int index, object value) { items.Insert(index, (OleDbParameter)value); }
+        public override bool IsFixedSize { get { return false; } }
+        public override bool IsReadOnly { get { return false; } }
+        public override bool IsSynchronized { get { return false; } }
+        public override void Remove(object value) { items.Remove((OleDbParameter)value); }
+        public override void RemoveAt(int index) { items.RemoveAt(index); }
+        public override void RemoveAt(string parameterName) { items.RemoveAt(IndexOf(parameterName)); }
+        public override object SyncRoot { get { return items; } }
+        protected override DbParameter GetParameter(int index) { return items[index]; }
+        protected override DbParameter GetParameter(string parameterName) { return items[IndexOf(parameterName)]; }
+        protected override void SetParameter(int index, DbParameter value) { items[index] = (OleDbParameter)value; }
+        protected override void SetParameter(string parameterName, DbParameter value) { items[IndexOf(parameterName)] = (OleDbParameter)value; }
+    }
+}
