@@ -4,17 +4,17 @@ namespace OptionsDataAccess {
     
     
     public partial class OptionsAppDataSet : global::System.Data.DataSet {
-
+        
         public partial class tblTradeRow : global::System.Data.DataRow {
-
+            
             private tblTradeDataTable tabletblTrade;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTrade = ((tblTradeDataTable)(this.Table));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TradeId {
                 get {
@@ -24,7 +24,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.TradeIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TickerId {
                 get {
@@ -39,7 +39,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.TickerIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StrategyId {
                 get {
@@ -54,7 +54,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.StrategyIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Virtual {
                 get {
@@ -69,7 +69,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.VirtualColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int AccountId {
                 get {
@@ -79,7 +79,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.AccountIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal MaxLoss {
                 get {
@@ -94,7 +94,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.MaxLossColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal MaxGain {
                 get {
@@ -109,7 +109,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.MaxGainColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool MaxLossUnlimited {
                 get {
@@ -124,7 +124,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.MaxLossUnlimitedColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool MaxGainUnlimited {
                 get {
@@ -139,7 +139,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.MaxGainUnlimitedColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string RiskRewardRatio {
                 get {
@@ -154,7 +154,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.RiskRewardRatioColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Profit {
                 get {
@@ -169,7 +169,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.ProfitColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double ReturnPct {
                 get {
@@ -184,7 +184,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.ReturnPctColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime EnterDate {
                 get {
@@ -194,7 +194,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.EnterDateColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime ExitDate {
                 get {
@@ -209,7 +209,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.ExitDateColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal StartStockPrice {
                 get {
@@ -224,7 +224,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.StartStockPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentStockPrice {
                 get {
@@ -239,7 +239,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.CurrentStockPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TargetStockPrice {
                 get {
@@ -254,7 +254,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.TargetStockPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime EarningsReleaseDate {
                 get {
@@ -269,7 +269,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.EarningsReleaseDateColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int VolitilityStatusId {
                 get {
@@ -284,7 +284,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.VolitilityStatusIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool CreditTrade {
                 get {
@@ -299,7 +299,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.CreditTradeColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool DebitTrade {
                 get {
@@ -314,7 +314,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.DebitTradeColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal TotalCommision {
                 get {
@@ -329,7 +329,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.TotalCommisionColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StopType {
                 get {
@@ -344,7 +344,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.StopTypeColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal StopPrice {
                 get {
@@ -359,7 +359,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.StopPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ExitStrategyPrimary {
                 get {
@@ -374,7 +374,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.ExitStrategyPrimaryColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ExitStrategySecondary {
                 get {
@@ -389,7 +389,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTrade.ExitStrategySecondaryColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ReasonForTrade {
                 get {
@@ -405,21 +405,21 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPositionRow : global::System.Data.DataRow {
-
+            
             private tblPositionDataTable tabletblPosition;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblPositionRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblPosition = ((tblPositionDataTable)(this.Table));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PositionId {
                 get {
@@ -429,7 +429,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.PositionIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TradeId {
                 get {
@@ -444,7 +444,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.TradeIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Symbol {
                 get {
@@ -459,7 +459,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.SymbolColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int PositionTypeId {
                 get {
@@ -474,7 +474,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.PositionTypeIdColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int Quantity {
                 get {
@@ -489,7 +489,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.QuantityColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal OpenPrice {
                 get {
@@ -504,7 +504,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.OpenPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal StrikePrice {
                 get {
@@ -519,7 +519,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.StrikePriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal Commission {
                 get {
@@ -534,7 +534,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.CommissionColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal CurrentPrice {
                 get {
@@ -549,7 +549,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.CurrentPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ExitPrice {
                 get {
@@ -564,7 +564,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.ExitPriceColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StrikeMonth {
                 get {
@@ -579,7 +579,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.StrikeMonthColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int StrikeYear {
                 get {
@@ -594,7 +594,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.StrikeYearColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime ExitDate {
                 get {
@@ -609,7 +609,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.ExitDateColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ExitCommission {
                 get {
@@ -624,142 +624,142 @@ namespace OptionsDataAccess {
                     this[this.tabletblPosition.ExitCommissionColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPositionTypeIdNull() {
                 return this.IsNull(this.tabletblPosition.PositionTypeIdColumn);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
                 return this.IsNull(this.tabletblPosition.QuantityColumn);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsExitDateNull() {
                 return this.IsNull(this.tabletblPosition.ExitDateColumn);
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblStockTickerRow : global::System.Data.DataRow {
-
+            
             private tblStockTickerDataTable tabletblStockTicker;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblStockTickerRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblStockTicker = ((tblStockTickerDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblStockTickerNotesRow : global::System.Data.DataRow {
-
+            
             private tblStockTickerNotesDataTable tabletblStockTickerNotes;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblStockTickerNotesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblStockTickerNotes = ((tblStockTickerNotesDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblWatchStockRow : global::System.Data.DataRow {
-
+            
             private tblWatchStockDataTable tabletblWatchStock;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblWatchStockRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblWatchStock = ((tblWatchStockDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblLinksRow : global::System.Data.DataRow {
-
+            
             private tblLinksDataTable tabletblLinks;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblLinksRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblLinks = ((tblLinksDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblFinancialGoalRow : global::System.Data.DataRow {
-
+            
             private tblFinancialGoalDataTable tabletblFinancialGoal;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblFinancialGoalRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblFinancialGoal = ((tblFinancialGoalDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblIndicatorTypesRow : global::System.Data.DataRow {
-
+            
             private tblIndicatorTypesDataTable tabletblIndicatorTypes;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblIndicatorTypesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblIndicatorTypes = ((tblIndicatorTypesDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblJournalSortRow : global::System.Data.DataRow {
-
+            
             private tblJournalSortDataTable tabletblJournalSort;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblJournalSortRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblJournalSort = ((tblJournalSortDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradeColumnsRow : global::System.Data.DataRow {
-
+            
             private tblTradeColumnsDataTable tabletblTradeColumns;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradeColumnsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradeColumns = ((tblTradeColumnsDataTable)(this.Table));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ColumnDesc {
                 get {
@@ -774,7 +774,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTradeColumns.ColumnDescColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string ColumnName {
                 get {
@@ -789,7 +789,7 @@ namespace OptionsDataAccess {
                     this[this.tabletblTradeColumns.ColumnNameColumn] = value;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ColumnOrderNum {
                 get {
@@ -805,195 +805,195 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanRow : global::System.Data.DataRow {
-
+            
             private tblTradePlanDataTable tabletblTradePlan;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradePlanRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradePlan = ((tblTradePlanDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanRuleRow : global::System.Data.DataRow {
-
+            
             private tblTradePlanRuleDataTable tabletblTradePlanRule;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradePlanRuleRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradePlanRule = ((tblTradePlanRuleDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanRuleTradeRow : global::System.Data.DataRow {
-
+            
             private tblTradePlanRuleTradeDataTable tabletblTradePlanRuleTrade;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradePlanRuleTradeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradePlanRuleTrade = ((tblTradePlanRuleTradeDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanTradeRow : global::System.Data.DataRow {
-
+            
             private tblTradePlanTradeDataTable tabletblTradePlanTrade;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradePlanTradeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradePlanTrade = ((tblTradePlanTradeDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblOptionStrategyRow : global::System.Data.DataRow {
-
+            
             private tblOptionStrategyDataTable tabletblOptionStrategy;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblOptionStrategyRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblOptionStrategy = ((tblOptionStrategyDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblOptionStrategyPositionsRow : global::System.Data.DataRow {
-
+            
             private tblOptionStrategyPositionsDataTable tabletblOptionStrategyPositions;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblOptionStrategyPositionsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblOptionStrategyPositions = ((tblOptionStrategyPositionsDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPositionTypeRow : global::System.Data.DataRow {
-
+            
             private tblPositionTypeDataTable tabletblPositionType;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblPositionTypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblPositionType = ((tblPositionTypeDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradeBiasRow : global::System.Data.DataRow {
-
+            
             private tblTradeBiasDataTable tabletblTradeBias;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblTradeBiasRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblTradeBias = ((tblTradeBiasDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblVolitilityStatusRow : global::System.Data.DataRow {
-
+            
             private tblVolitilityStatusDataTable tabletblVolitilityStatus;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal tblVolitilityStatusRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tabletblVolitilityStatus = ((tblVolitilityStatusDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnalyzeWatchResultsRow : global::System.Data.DataRow {
-
+            
             private AnalyzeWatchResultsDataTable tableAnalyzeWatchResults;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AnalyzeWatchResultsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAnalyzeWatchResults = ((AnalyzeWatchResultsDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnalyzeWatchStockRow : global::System.Data.DataRow {
-
+            
             private AnalyzeWatchStockDataTable tableAnalyzeWatchStock;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal AnalyzeWatchStockRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableAnalyzeWatchStock = ((AnalyzeWatchStockDataTable)(this.Table));
             }
         }
-
+        
         /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class tblTradeRowChangeEvent : global::System.EventArgs {
-
+            
             private tblTradeRow eventRow;
-
+            
             private global::System.Data.DataRowAction eventAction;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeRowChangeEvent(tblTradeRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeRow Row {
                 get {
                     return this.eventRow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
@@ -1001,30 +1001,30 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class tblOptionSymbolsRowChangeEvent : global::System.EventArgs {
-
+            
             private tblOptionSymbolsRow eventRow;
-
+            
             private global::System.Data.DataRowAction eventAction;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionSymbolsRowChangeEvent(tblOptionSymbolsRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionSymbolsRow Row {
                 get {
                     return this.eventRow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
@@ -1032,30 +1032,30 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class rptEvaluateFailureRowChangeEvent : global::System.EventArgs {
-
+            
             private rptEvaluateFailureRow eventRow;
-
+            
             private global::System.Data.DataRowAction eventAction;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateFailureRowChangeEvent(rptEvaluateFailureRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateFailureRow Row {
                 get {
                     return this.eventRow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {
@@ -1063,30 +1063,30 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         /// <summary>
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class rptEvaluateSuccessRowChangeEvent : global::System.EventArgs {
-
+            
             private rptEvaluateSuccessRow eventRow;
-
+            
             private global::System.Data.DataRowAction eventAction;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateSuccessRowChangeEvent(rptEvaluateSuccessRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateSuccessRow Row {
                 get {
                     return this.eventRow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataRowAction Action {
                 get {

@@ -4,72 +4,72 @@ namespace OptionsDataAccess {
     
     
     public partial class OptionsAppDataSet : global::System.Data.DataSet {
-
+        
         private tblTradeDataTable tabletblTrade;
-
+        
         private tblPositionDataTable tabletblPosition;
-
+        
         private tblAccountDataTable tabletblAccount;
-
+        
         private tblOptionSymbolsDataTable tabletblOptionSymbols;
-
+        
         private tblStockTickerDataTable tabletblStockTicker;
-
+        
         private tblStockTickerNotesDataTable tabletblStockTickerNotes;
-
+        
         private tblWatchDataTable tabletblWatch;
-
+        
         private tblWatchStockDataTable tabletblWatchStock;
-
+        
         private tblLinksDataTable tabletblLinks;
-
+        
         private tblFinancialGoalDataTable tabletblFinancialGoal;
-
+        
         private tblIndicatorTypesDataTable tabletblIndicatorTypes;
-
+        
         private tblJournalSortDataTable tabletblJournalSort;
-
+        
         private tblReportTypeDataTable tabletblReportType;
-
+        
         private tblTradeColumnsDataTable tabletblTradeColumns;
-
+        
         private tblTradePlanDataTable tabletblTradePlan;
-
+        
         private tblTradePlanRuleDataTable tabletblTradePlanRule;
-
+        
         private tblTradePlanRuleTradeDataTable tabletblTradePlanRuleTrade;
-
+        
         private tblTradePlanTradeDataTable tabletblTradePlanTrade;
-
+        
         private tblOptionStrategyDataTable tabletblOptionStrategy;
-
+        
         private tblOptionStrategyPositionsDataTable tabletblOptionStrategyPositions;
-
+        
         private tblPositionTypeDataTable tabletblPositionType;
-
+        
         private tblTradeBiasDataTable tabletblTradeBias;
-
+        
         private tblVolitilityStatusDataTable tabletblVolitilityStatus;
-
+        
         private rptProfitSummaryDataTable tablerptProfitSummary;
-
+        
         private rptTradingPercentsDataTable tablerptTradingPercents;
-
+        
         private rptEvaluateFailureDataTable tablerptEvaluateFailure;
-
+        
         private rptEvaluateSuccessDataTable tablerptEvaluateSuccess;
-
+        
         private AnalyzeWatchResultsDataTable tableAnalyzeWatchResults;
-
+        
         private AnalyzeWatchStockDataTable tableAnalyzeWatchStock;
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public OptionsAppDataSet() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -78,7 +78,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTrade;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -87,7 +87,7 @@ namespace OptionsDataAccess {
                 return this.tabletblPosition;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -96,7 +96,7 @@ namespace OptionsDataAccess {
                 return this.tabletblAccount;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -105,7 +105,7 @@ namespace OptionsDataAccess {
                 return this.tabletblOptionSymbols;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -114,7 +114,7 @@ namespace OptionsDataAccess {
                 return this.tabletblStockTicker;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -123,7 +123,7 @@ namespace OptionsDataAccess {
                 return this.tabletblStockTickerNotes;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -132,7 +132,7 @@ namespace OptionsDataAccess {
                 return this.tabletblWatch;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -141,7 +141,7 @@ namespace OptionsDataAccess {
                 return this.tabletblWatchStock;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -150,7 +150,7 @@ namespace OptionsDataAccess {
                 return this.tabletblLinks;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -159,7 +159,7 @@ namespace OptionsDataAccess {
                 return this.tabletblFinancialGoal;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -168,7 +168,7 @@ namespace OptionsDataAccess {
                 return this.tabletblIndicatorTypes;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -177,7 +177,7 @@ namespace OptionsDataAccess {
                 return this.tabletblJournalSort;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -186,7 +186,7 @@ namespace OptionsDataAccess {
                 return this.tabletblReportType;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -195,7 +195,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradeColumns;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -204,7 +204,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradePlan;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -213,7 +213,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradePlanRule;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -222,7 +222,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradePlanRuleTrade;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -231,7 +231,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradePlanTrade;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -240,7 +240,7 @@ namespace OptionsDataAccess {
                 return this.tabletblOptionStrategy;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -249,7 +249,7 @@ namespace OptionsDataAccess {
                 return this.tabletblOptionStrategyPositions;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -258,7 +258,7 @@ namespace OptionsDataAccess {
                 return this.tabletblPositionType;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -267,7 +267,7 @@ namespace OptionsDataAccess {
                 return this.tabletblTradeBias;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -276,7 +276,7 @@ namespace OptionsDataAccess {
                 return this.tabletblVolitilityStatus;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -285,7 +285,7 @@ namespace OptionsDataAccess {
                 return this.tablerptProfitSummary;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -294,7 +294,7 @@ namespace OptionsDataAccess {
                 return this.tablerptTradingPercents;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -303,7 +303,7 @@ namespace OptionsDataAccess {
                 return this.tablerptEvaluateFailure;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -312,7 +312,7 @@ namespace OptionsDataAccess {
                 return this.tablerptEvaluateSuccess;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -321,7 +321,7 @@ namespace OptionsDataAccess {
                 return this.tableAnalyzeWatchResults;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
@@ -330,7 +330,7 @@ namespace OptionsDataAccess {
                 return this.tableAnalyzeWatchStock;
             }
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
@@ -338,7 +338,7 @@ namespace OptionsDataAccess {
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
-
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
             this.DataSetName = "OptionsAppDataSet";
@@ -405,95 +405,95 @@ namespace OptionsDataAccess {
             this.tableAnalyzeWatchStock = new AnalyzeWatchStockDataTable();
             base.Tables.Add(this.tableAnalyzeWatchStock);
         }
-
+        
         public delegate void tblTradeRowChangeEventHandler(object sender, tblTradeRowChangeEvent e);
-
+        
         public delegate void tblOptionSymbolsRowChangeEventHandler(object sender, tblOptionSymbolsRowChangeEvent e);
-
+        
         public delegate void rptEvaluateFailureRowChangeEventHandler(object sender, rptEvaluateFailureRowChangeEvent e);
-
+        
         public delegate void rptEvaluateSuccessRowChangeEventHandler(object sender, rptEvaluateSuccessRowChangeEvent e);
-
+        
         public partial class tblTradeDataTable : global::System.Data.TypedTableBase<tblTradeRow> {
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnStrategyId;
-
+            
             private global::System.Data.DataColumn columnVirtual;
-
+            
             private global::System.Data.DataColumn columnAccountId;
-
+            
             private global::System.Data.DataColumn columnMaxLoss;
-
+            
             private global::System.Data.DataColumn columnMaxGain;
-
+            
             private global::System.Data.DataColumn columnMaxLossUnlimited;
-
+            
             private global::System.Data.DataColumn columnMaxGainUnlimited;
-
+            
             private global::System.Data.DataColumn columnRiskRewardRatio;
-
+            
             private global::System.Data.DataColumn columnProfit;
-
+            
             private global::System.Data.DataColumn columnReturnPct;
-
+            
             private global::System.Data.DataColumn columnEnterDate;
-
+            
             private global::System.Data.DataColumn columnExitDate;
-
+            
             private global::System.Data.DataColumn columnStartStockPrice;
-
+            
             private global::System.Data.DataColumn columnCurrentStockPrice;
-
+            
             private global::System.Data.DataColumn columnTargetStockPrice;
-
+            
             private global::System.Data.DataColumn columnEarningsReleaseDate;
-
+            
             private global::System.Data.DataColumn columnVolitilityStatusId;
-
+            
             private global::System.Data.DataColumn columnCreditTrade;
-
+            
             private global::System.Data.DataColumn columnDebitTrade;
-
+            
             private global::System.Data.DataColumn columnTotalCommision;
-
+            
             private global::System.Data.DataColumn columnStopType;
-
+            
             private global::System.Data.DataColumn columnStopPrice;
-
+            
             private global::System.Data.DataColumn columnExitStrategyPrimary;
-
+            
             private global::System.Data.DataColumn columnExitStrategySecondary;
-
+            
             private global::System.Data.DataColumn columnReasonForTrade;
-
+            
             private global::System.Data.DataColumn columnReasonForExit;
-
+            
             private global::System.Data.DataColumn columnMarketTrendDow;
-
+            
             private global::System.Data.DataColumn columnMarketTrendSP;
-
+            
             private global::System.Data.DataColumn columnMarketTrendNas;
-
+            
             private global::System.Data.DataColumn columnIndicatorId1;
-
+            
             private global::System.Data.DataColumn columnIncicatorValue1;
-
+            
             private global::System.Data.DataColumn columnIndicatorId2;
-
+            
             private global::System.Data.DataColumn columnIndicatorValue2;
-
+            
             private global::System.Data.DataColumn columnIndicatorId3;
-
+            
             private global::System.Data.DataColumn columnIndicatorValue3;
-
+            
             private global::System.Data.DataColumn columnNextDivDate;
-
+            
             private global::System.Data.DataColumn columnImportDataAuditId;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeDataTable() {
                 this.TableName = "tblTrade";
@@ -501,41 +501,41 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyIdColumn {
                 get {
                     return this.columnStrategyId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VirtualColumn {
                 get {
                     return this.columnVirtual;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIdColumn {
                 get {
@@ -543,86 +543,86 @@ namespace OptionsDataAccess {
                 }
             }
         }
-
+        
         public partial class tblOptionSymbolsDataTable : global::System.Data.TypedTableBase<tblOptionSymbolsRow> {
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionIdColumn {
                 get {
                     return this.columnOptionId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SecurityTypeIdColumn {
                 get {
                     return this.columnSecurityTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionMonthColumn {
                 get {
                     return this.columnOptionMonth;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionYearColumn {
                 get {
                     return this.columnOptionYear;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionStrikeColumn {
                 get {
                     return this.columnOptionStrike;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionVolColumn {
                 get {
                     return this.columnOptionVol;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionPriceColumn {
                 get {
                     return this.columnOptionPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionPriceDateColumn {
                 get {
                     return this.columnOptionPriceDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionExpireDateColumn {
                 get {
                     return this.columnOptionExpireDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OptionNameColumn {
                 get {
                     return this.columnOptionName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -630,31 +630,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionSymbolsRow this[int index] {
                 get {
                     return ((tblOptionSymbolsRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblOptionSymbolsRow(tblOptionSymbolsRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblOptionSymbolsDataTable cln = ((tblOptionSymbolsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblOptionSymbolsDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnOptionId = base.Columns["OptionId"];
@@ -669,7 +669,7 @@ namespace OptionsDataAccess {
                 this.columnOptionExpireDate = base.Columns["OptionExpireDate"];
                 this.columnOptionName = base.Columns["OptionName"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnOptionId = new global::System.Data.DataColumn("OptionId", typeof(string), null, global::System.Data.MappingType.Element);
@@ -702,22 +702,22 @@ namespace OptionsDataAccess {
                 this.columnTickerId.MaxLength = 50;
                 this.columnOptionName.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionSymbolsRow NewtblOptionSymbolsRow() {
                 return ((tblOptionSymbolsRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblOptionSymbolsRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblOptionSymbolsRow);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
@@ -725,7 +725,7 @@ namespace OptionsDataAccess {
                     this.tblOptionSymbolsRowChanged(this, new tblOptionSymbolsRowChangeEvent(((tblOptionSymbolsRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
@@ -733,7 +733,7 @@ namespace OptionsDataAccess {
                     this.tblOptionSymbolsRowChanging(this, new tblOptionSymbolsRowChangeEvent(((tblOptionSymbolsRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
@@ -741,7 +741,7 @@ namespace OptionsDataAccess {
                     this.tblOptionSymbolsRowDeleted(this, new tblOptionSymbolsRowChangeEvent(((tblOptionSymbolsRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
@@ -749,7 +749,7 @@ namespace OptionsDataAccess {
                     this.tblOptionSymbolsRowDeleting(this, new tblOptionSymbolsRowChangeEvent(((tblOptionSymbolsRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -812,7 +812,7 @@ namespace OptionsDataAccess {
                 return type;
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -820,65 +820,65 @@ namespace OptionsDataAccess {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class rptEvaluateFailureDataTable : global::System.Data.TypedTableBase<rptEvaluateFailureRow> {
-
+            
             private global::System.Data.DataColumn columnAccountId;
-
+            
             private global::System.Data.DataColumn columnAccountName;
-
+            
             private global::System.Data.DataColumn columnAccountTypeId;
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnStrategyName;
-
+            
             private global::System.Data.DataColumn columnProfit;
-
+            
             private global::System.Data.DataColumn columnReturnPct;
-
+            
             private global::System.Data.DataColumn columnEntryDate;
-
+            
             private global::System.Data.DataColumn columnExitDate;
-
+            
             private global::System.Data.DataColumn columnDebitTrade;
-
+            
             private global::System.Data.DataColumn columnSymbol;
-
+            
             private global::System.Data.DataColumn columnPositionTypeDesc;
-
+            
             private global::System.Data.DataColumn columnQuantity;
-
+            
             private global::System.Data.DataColumn columnOpenPrice;
-
+            
             private global::System.Data.DataColumn columnStrikePrice;
-
+            
             private global::System.Data.DataColumn columnCommission;
-
+            
             private global::System.Data.DataColumn columnCurrentPrice;
-
+            
             private global::System.Data.DataColumn columnExitPrice;
-
+            
             private global::System.Data.DataColumn columnStrikeMonth;
-
+            
             private global::System.Data.DataColumn columnStrikeYear;
-
+            
             private global::System.Data.DataColumn columnReasonForTrade;
-
+            
             private global::System.Data.DataColumn columnReasonForExit;
-
+            
             private global::System.Data.DataColumn columnIndicatorName1;
-
+            
             private global::System.Data.DataColumn columnIncicatorValue1;
-
+            
             private global::System.Data.DataColumn columnIndicatorName2;
-
+            
             private global::System.Data.DataColumn columnIndicatorValue2;
-
+            
             private global::System.Data.DataColumn columnIndicatorName3;
-
+            
             private global::System.Data.DataColumn columnIndicatorValue3;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateFailureDataTable() {
                 this.TableName = "rptEvaluateFailure";
@@ -886,216 +886,216 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected rptEvaluateFailureDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIdColumn {
                 get {
                     return this.columnAccountId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountNameColumn {
                 get {
                     return this.columnAccountName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountTypeIdColumn {
                 get {
                     return this.columnAccountTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyNameColumn {
                 get {
                     return this.columnStrategyName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProfitColumn {
                 get {
                     return this.columnProfit;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReturnPctColumn {
                 get {
                     return this.columnReturnPct;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EntryDateColumn {
                 get {
                     return this.columnEntryDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitDateColumn {
                 get {
                     return this.columnExitDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DebitTradeColumn {
                 get {
                     return this.columnDebitTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SymbolColumn {
                 get {
                     return this.columnSymbol;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionTypeDescColumn {
                 get {
                     return this.columnPositionTypeDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OpenPriceColumn {
                 get {
                     return this.columnOpenPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikePriceColumn {
                 get {
                     return this.columnStrikePrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommissionColumn {
                 get {
                     return this.columnCommission;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentPriceColumn {
                 get {
                     return this.columnCurrentPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitPriceColumn {
                 get {
                     return this.columnExitPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeMonthColumn {
                 get {
                     return this.columnStrikeMonth;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeYearColumn {
                 get {
                     return this.columnStrikeYear;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReasonForTradeColumn {
                 get {
                     return this.columnReasonForTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReasonForExitColumn {
                 get {
                     return this.columnReasonForExit;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorName1Column {
                 get {
                     return this.columnIndicatorName1;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IncicatorValue1Column {
                 get {
                     return this.columnIncicatorValue1;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorName2Column {
                 get {
                     return this.columnIndicatorName2;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorValue2Column {
                 get {
                     return this.columnIndicatorValue2;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorName3Column {
                 get {
                     return this.columnIndicatorName3;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorValue3Column {
                 get {
                     return this.columnIndicatorValue3;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -1103,30 +1103,30 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateFailureRow this[int index] {
                 get {
                     return ((rptEvaluateFailureRow)(this.Rows[index]));
                 }
             }
-
+            
             public event rptEvaluateFailureRowChangeEventHandler rptEvaluateFailureRowChanging;
-
+            
             public event rptEvaluateFailureRowChangeEventHandler rptEvaluateFailureRowChanged;
-
+            
             public event rptEvaluateFailureRowChangeEventHandler rptEvaluateFailureRowDeleting;
-
+            
             public event rptEvaluateFailureRowChangeEventHandler rptEvaluateFailureRowDeleted;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddrptEvaluateFailureRow(rptEvaluateFailureRow row) {
                 this.Rows.Add(row);
             }
         }
-
+        
         public partial class rptEvaluateSuccessDataTable : global::System.Data.TypedTableBase<rptEvaluateSuccessRow> {
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1201,22 +1201,22 @@ namespace OptionsDataAccess {
                 this.columnIndicatorName3.MaxLength = 50;
                 this.columnIndicatorValue3.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptEvaluateSuccessRow NewrptEvaluateSuccessRow() {
                 return ((rptEvaluateSuccessRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new rptEvaluateSuccessRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(rptEvaluateSuccessRow);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
@@ -1224,7 +1224,7 @@ namespace OptionsDataAccess {
                     this.rptEvaluateSuccessRowChanged(this, new rptEvaluateSuccessRowChangeEvent(((rptEvaluateSuccessRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
@@ -1232,7 +1232,7 @@ namespace OptionsDataAccess {
                     this.rptEvaluateSuccessRowChanging(this, new rptEvaluateSuccessRowChangeEvent(((rptEvaluateSuccessRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
@@ -1240,7 +1240,7 @@ namespace OptionsDataAccess {
                     this.rptEvaluateSuccessRowDeleted(this, new rptEvaluateSuccessRowChangeEvent(((rptEvaluateSuccessRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
@@ -1248,7 +1248,7 @@ namespace OptionsDataAccess {
                     this.rptEvaluateSuccessRowDeleting(this, new rptEvaluateSuccessRowChangeEvent(((rptEvaluateSuccessRow)(e.Row)), e.Action));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
                 global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
@@ -1311,48 +1311,48 @@ namespace OptionsDataAccess {
                 return type;
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPositionDataTable : global::System.Data.TypedTableBase<tblPositionRow> {
-
+            
             private global::System.Data.DataColumn columnPositionId;
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnSymbol;
-
+            
             private global::System.Data.DataColumn columnPositionTypeId;
-
+            
             private global::System.Data.DataColumn columnQuantity;
-
+            
             private global::System.Data.DataColumn columnOpenPrice;
-
+            
             private global::System.Data.DataColumn columnStrikePrice;
-
+            
             private global::System.Data.DataColumn columnCommission;
-
+            
             private global::System.Data.DataColumn columnCurrentPrice;
-
+            
             private global::System.Data.DataColumn columnExitPrice;
-
+            
             private global::System.Data.DataColumn columnStrikeMonth;
-
+            
             private global::System.Data.DataColumn columnStrikeYear;
-
+            
             private global::System.Data.DataColumn columnExitDate;
-
+            
             private global::System.Data.DataColumn columnStopPriceForTrade;
-
+            
             private global::System.Data.DataColumn columnTargetPrice;
-
+            
             private global::System.Data.DataColumn columnOrderNum;
-
+            
             private global::System.Data.DataColumn columnExitCommission;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionDataTable() {
                 this.TableName = "tblPosition";
@@ -1360,132 +1360,132 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblPositionDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionIdColumn {
                 get {
                     return this.columnPositionId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SymbolColumn {
                 get {
                     return this.columnSymbol;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionTypeIdColumn {
                 get {
                     return this.columnPositionTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OpenPriceColumn {
                 get {
                     return this.columnOpenPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikePriceColumn {
                 get {
                     return this.columnStrikePrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommissionColumn {
                 get {
                     return this.columnCommission;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentPriceColumn {
                 get {
                     return this.columnCurrentPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitPriceColumn {
                 get {
                     return this.columnExitPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeMonthColumn {
                 get {
                     return this.columnStrikeMonth;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeYearColumn {
                 get {
                     return this.columnStrikeYear;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitDateColumn {
                 get {
                     return this.columnExitDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StopPriceForTradeColumn {
                 get {
                     return this.columnStopPriceForTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TargetPriceColumn {
                 get {
                     return this.columnTargetPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderNumColumn {
                 get {
                     return this.columnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitCommissionColumn {
                 get {
                     return this.columnExitCommission;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -1493,31 +1493,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionRow this[int index] {
                 get {
                     return ((tblPositionRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblPositionRow(tblPositionRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblPositionDataTable cln = ((tblPositionDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblPositionDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPositionId = base.Columns["PositionId"];
@@ -1538,7 +1538,7 @@ namespace OptionsDataAccess {
                 this.columnOrderNum = base.Columns["OrderNum"];
                 this.columnExitCommission = base.Columns["ExitCommission"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPositionId = new global::System.Data.DataColumn("PositionId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1596,48 +1596,48 @@ namespace OptionsDataAccess {
                 this.columnOrderNum.DefaultValue = ((int)(0));
                 this.columnExitCommission.DefaultValue = ((decimal)(0m));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionRow NewtblPositionRow() {
                 return ((tblPositionRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblPositionRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblPositionRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblAccountDataTable : global::System.Data.TypedTableBase<tblAccountRow> {
-
+            
             private global::System.Data.DataColumn columnAccountId;
-
+            
             private global::System.Data.DataColumn columnAccountName;
-
+            
             private global::System.Data.DataColumn columnAccountTypeId;
-
+            
             private global::System.Data.DataColumn columnAccountBroker;
-
+            
             private global::System.Data.DataColumn columnAccountDesc;
-
+            
             private global::System.Data.DataColumn columnPrimaryAccount;
-
+            
             private global::System.Data.DataColumn columnAccountIsActive;
-
+            
             private global::System.Data.DataColumn columnOrderNum;
-
+            
             private global::System.Data.DataColumn columnDefaultCommission;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblAccountDataTable() {
                 this.TableName = "tblAccount";
@@ -1645,76 +1645,76 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblAccountDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIdColumn {
                 get {
                     return this.columnAccountId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountNameColumn {
                 get {
                     return this.columnAccountName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountTypeIdColumn {
                 get {
                     return this.columnAccountTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountBrokerColumn {
                 get {
                     return this.columnAccountBroker;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountDescColumn {
                 get {
                     return this.columnAccountDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrimaryAccountColumn {
                 get {
                     return this.columnPrimaryAccount;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIsActiveColumn {
                 get {
                     return this.columnAccountIsActive;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderNumColumn {
                 get {
                     return this.columnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DefaultCommissionColumn {
                 get {
                     return this.columnDefaultCommission;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -1722,37 +1722,37 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblAccountRow this[int index] {
                 get {
                     return ((tblAccountRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblAccountRow(tblAccountRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblAccountRow FindByAccountId(int AccountId) {
                 return ((tblAccountRow)(this.Rows.Find(new object[] {
                             AccountId})));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblAccountDataTable cln = ((tblAccountDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblAccountDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAccountId = base.Columns["AccountId"];
@@ -1765,7 +1765,7 @@ namespace OptionsDataAccess {
                 this.columnOrderNum = base.Columns["OrderNum"];
                 this.columnDefaultCommission = base.Columns["DefaultCommission"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1801,72 +1801,72 @@ namespace OptionsDataAccess {
                 this.columnDefaultCommission.AllowDBNull = false;
                 this.columnDefaultCommission.DefaultValue = ((decimal)(0m));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblAccountRow NewtblAccountRow() {
                 return ((tblAccountRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblAccountRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblAccountRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblStockTickerDataTable : global::System.Data.TypedTableBase<tblStockTickerRow> {
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnStockName;
-
+            
             private global::System.Data.DataColumn columnCurrentNote;
-
+            
             private global::System.Data.DataColumn columnCurrentNoteDate;
-
+            
             private global::System.Data.DataColumn columnIsWatched;
-
+            
             private global::System.Data.DataColumn columnPrice;
-
+            
             private global::System.Data.DataColumn columnPriceDate;
-
+            
             private global::System.Data.DataColumn columnChange;
-
+            
             private global::System.Data.DataColumn columnOpen;
-
+            
             private global::System.Data.DataColumn columnHigh;
-
+            
             private global::System.Data.DataColumn columnLow;
-
+            
             private global::System.Data.DataColumn columnVolume;
-
+            
             private global::System.Data.DataColumn columnMktCap;
-
+            
             private global::System.Data.DataColumn columnPrvClose;
-
+            
             private global::System.Data.DataColumn columnPctChange;
-
+            
             private global::System.Data.DataColumn columnAnnRange;
-
+            
             private global::System.Data.DataColumn columnEarnings;
-
+            
             private global::System.Data.DataColumn columnPE;
-
+            
             private global::System.Data.DataColumn columnHistVolatility;
-
+            
             private global::System.Data.DataColumn columnImpliedVolatility;
-
+            
             private global::System.Data.DataColumn columnDividentRate;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerDataTable() {
                 this.TableName = "tblStockTicker";
@@ -1874,160 +1874,160 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblStockTickerDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StockNameColumn {
                 get {
                     return this.columnStockName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentNoteColumn {
                 get {
                     return this.columnCurrentNote;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentNoteDateColumn {
                 get {
                     return this.columnCurrentNoteDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsWatchedColumn {
                 get {
                     return this.columnIsWatched;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriceColumn {
                 get {
                     return this.columnPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriceDateColumn {
                 get {
                     return this.columnPriceDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeColumn {
                 get {
                     return this.columnChange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OpenColumn {
                 get {
                     return this.columnOpen;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HighColumn {
                 get {
                     return this.columnHigh;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LowColumn {
                 get {
                     return this.columnLow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VolumeColumn {
                 get {
                     return this.columnVolume;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MktCapColumn {
                 get {
                     return this.columnMktCap;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrvCloseColumn {
                 get {
                     return this.columnPrvClose;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PctChangeColumn {
                 get {
                     return this.columnPctChange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnnRangeColumn {
                 get {
                     return this.columnAnnRange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EarningsColumn {
                 get {
                     return this.columnEarnings;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PEColumn {
                 get {
                     return this.columnPE;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HistVolatilityColumn {
                 get {
                     return this.columnHistVolatility;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ImpliedVolatilityColumn {
                 get {
                     return this.columnImpliedVolatility;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DividentRateColumn {
                 get {
                     return this.columnDividentRate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -2035,31 +2035,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerRow this[int index] {
                 get {
                     return ((tblStockTickerRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblStockTickerRow(tblStockTickerRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblStockTickerDataTable cln = ((tblStockTickerDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblStockTickerDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTickerId = base.Columns["TickerId"];
@@ -2084,7 +2084,7 @@ namespace OptionsDataAccess {
                 this.columnImpliedVolatility = base.Columns["ImpliedVolatility"];
                 this.columnDividentRate = base.Columns["DividentRate"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTickerId = new global::System.Data.DataColumn("TickerId", typeof(string), null, global::System.Data.MappingType.Element);
@@ -2139,40 +2139,40 @@ namespace OptionsDataAccess {
                 this.columnMktCap.MaxLength = 50;
                 this.columnAnnRange.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerRow NewtblStockTickerRow() {
                 return ((tblStockTickerRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblStockTickerRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblStockTickerRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblStockTickerNotesDataTable : global::System.Data.TypedTableBase<tblStockTickerNotesRow> {
-
+            
             private global::System.Data.DataColumn columnTickerNoteId;
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnNoteDate;
-
+            
             private global::System.Data.DataColumn columnNoteText;
-
+            
             private global::System.Data.DataColumn columnNotePrice;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerNotesDataTable() {
                 this.TableName = "tblStockTickerNotes";
@@ -2180,48 +2180,48 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblStockTickerNotesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerNoteIdColumn {
                 get {
                     return this.columnTickerNoteId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoteDateColumn {
                 get {
                     return this.columnNoteDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NoteTextColumn {
                 get {
                     return this.columnNoteText;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn NotePriceColumn {
                 get {
                     return this.columnNotePrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -2229,31 +2229,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerNotesRow this[int index] {
                 get {
                     return ((tblStockTickerNotesRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblStockTickerNotesRow(tblStockTickerNotesRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblStockTickerNotesDataTable cln = ((tblStockTickerNotesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblStockTickerNotesDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTickerNoteId = base.Columns["TickerNoteId"];
@@ -2262,7 +2262,7 @@ namespace OptionsDataAccess {
                 this.columnNoteText = base.Columns["NoteText"];
                 this.columnNotePrice = base.Columns["NotePrice"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTickerNoteId = new global::System.Data.DataColumn("TickerNoteId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2285,48 +2285,48 @@ namespace OptionsDataAccess {
                 this.columnTickerId.MaxLength = 50;
                 this.columnNoteText.MaxLength = 536870910;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblStockTickerNotesRow NewtblStockTickerNotesRow() {
                 return ((tblStockTickerNotesRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblStockTickerNotesRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblStockTickerNotesRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblWatchDataTable : global::System.Data.TypedTableBase<tblWatchRow> {
-
+            
             private global::System.Data.DataColumn columnWatchId;
-
+            
             private global::System.Data.DataColumn columnWatchName;
-
+            
             private global::System.Data.DataColumn columnOrderNum;
-
+            
             private global::System.Data.DataColumn columnAnalyzeStart;
-
+            
             private global::System.Data.DataColumn columnAnalyzeEnd;
-
+            
             private global::System.Data.DataColumn columnAnalyzeCompairDow;
-
+            
             private global::System.Data.DataColumn columnAnalyzeCompairSP;
-
+            
             private global::System.Data.DataColumn columnAnalyzeCompairNas;
-
+            
             private global::System.Data.DataColumn columnWatchFirstDate;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchDataTable() {
                 this.TableName = "tblWatch";
@@ -2334,76 +2334,76 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblWatchDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WatchIdColumn {
                 get {
                     return this.columnWatchId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WatchNameColumn {
                 get {
                     return this.columnWatchName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderNumColumn {
                 get {
                     return this.columnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnalyzeStartColumn {
                 get {
                     return this.columnAnalyzeStart;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnalyzeEndColumn {
                 get {
                     return this.columnAnalyzeEnd;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnalyzeCompairDowColumn {
                 get {
                     return this.columnAnalyzeCompairDow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnalyzeCompairSPColumn {
                 get {
                     return this.columnAnalyzeCompairSP;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnalyzeCompairNasColumn {
                 get {
                     return this.columnAnalyzeCompairNas;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WatchFirstDateColumn {
                 get {
                     return this.columnWatchFirstDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -2411,31 +2411,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchRow this[int index] {
                 get {
                     return ((tblWatchRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblWatchRow(tblWatchRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblWatchDataTable cln = ((tblWatchDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblWatchDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnWatchId = base.Columns["WatchId"];
@@ -2448,7 +2448,7 @@ namespace OptionsDataAccess {
                 this.columnAnalyzeCompairNas = base.Columns["AnalyzeCompairNas"];
                 this.columnWatchFirstDate = base.Columns["WatchFirstDate"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnWatchId = new global::System.Data.DataColumn("WatchId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2484,68 +2484,68 @@ namespace OptionsDataAccess {
                 this.columnAnalyzeCompairNas.AllowDBNull = false;
                 this.columnAnalyzeCompairNas.DefaultValue = ((bool)(false));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchRow NewtblWatchRow() {
                 return ((tblWatchRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblWatchRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblWatchRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblWatchStockDataTable : global::System.Data.TypedTableBase<tblWatchStockRow> {
-
+            
             private global::System.Data.DataColumn columnWatchId;
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnSelected;
-
+            
             private global::System.Data.DataColumn columnDateAdded;
-
+            
             private global::System.Data.DataColumn columnStockName;
-
+            
             private global::System.Data.DataColumn columnIsWatched;
-
+            
             private global::System.Data.DataColumn columnPrice;
-
+            
             private global::System.Data.DataColumn columnPriceDate;
-
+            
             private global::System.Data.DataColumn columnChange;
-
+            
             private global::System.Data.DataColumn columnOpen;
-
+            
             private global::System.Data.DataColumn columnHigh;
-
+            
             private global::System.Data.DataColumn columnLow;
-
+            
             private global::System.Data.DataColumn columnVolume;
-
+            
             private global::System.Data.DataColumn columnMktCap;
-
+            
             private global::System.Data.DataColumn columnPrvClose;
-
+            
             private global::System.Data.DataColumn columnPctChange;
-
+            
             private global::System.Data.DataColumn columnAnnRange;
-
+            
             private global::System.Data.DataColumn columnEarnings;
-
+            
             private global::System.Data.DataColumn columnPE;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchStockDataTable() {
                 this.TableName = "tblWatchStock";
@@ -2553,146 +2553,146 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblWatchStockDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn WatchIdColumn {
                 get {
                     return this.columnWatchId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SelectedColumn {
                 get {
                     return this.columnSelected;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DateAddedColumn {
                 get {
                     return this.columnDateAdded;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StockNameColumn {
                 get {
                     return this.columnStockName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IsWatchedColumn {
                 get {
                     return this.columnIsWatched;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriceColumn {
                 get {
                     return this.columnPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PriceDateColumn {
                 get {
                     return this.columnPriceDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ChangeColumn {
                 get {
                     return this.columnChange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OpenColumn {
                 get {
                     return this.columnOpen;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn HighColumn {
                 get {
                     return this.columnHigh;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LowColumn {
                 get {
                     return this.columnLow;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VolumeColumn {
                 get {
                     return this.columnVolume;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn MktCapColumn {
                 get {
                     return this.columnMktCap;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PrvCloseColumn {
                 get {
                     return this.columnPrvClose;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PctChangeColumn {
                 get {
                     return this.columnPctChange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AnnRangeColumn {
                 get {
                     return this.columnAnnRange;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EarningsColumn {
                 get {
                     return this.columnEarnings;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PEColumn {
                 get {
                     return this.columnPE;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -2700,31 +2700,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchStockRow this[int index] {
                 get {
                     return ((tblWatchStockRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblWatchStockRow(tblWatchStockRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblWatchStockDataTable cln = ((tblWatchStockDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblWatchStockDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnWatchId = base.Columns["WatchId"];
@@ -2747,7 +2747,7 @@ namespace OptionsDataAccess {
                 this.columnEarnings = base.Columns["Earnings"];
                 this.columnPE = base.Columns["PE"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnWatchId = new global::System.Data.DataColumn("WatchId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2797,38 +2797,38 @@ namespace OptionsDataAccess {
                 this.columnMktCap.MaxLength = 50;
                 this.columnAnnRange.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblWatchStockRow NewtblWatchStockRow() {
                 return ((tblWatchStockRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblWatchStockRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblWatchStockRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblLinksDataTable : global::System.Data.TypedTableBase<tblLinksRow> {
-
+            
             private global::System.Data.DataColumn columnLinkId;
-
+            
             private global::System.Data.DataColumn columnLinkName;
-
+            
             private global::System.Data.DataColumn columnLinkValue;
-
+            
             private global::System.Data.DataColumn columnOrderId;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblLinksDataTable() {
                 this.TableName = "tblLinks";
@@ -2836,41 +2836,41 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblLinksDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LinkIdColumn {
                 get {
                     return this.columnLinkId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LinkNameColumn {
                 get {
                     return this.columnLinkName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LinkValueColumn {
                 get {
                     return this.columnLinkValue;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderIdColumn {
                 get {
                     return this.columnOrderId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -2878,31 +2878,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblLinksRow this[int index] {
                 get {
                     return ((tblLinksRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblLinksRow(tblLinksRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblLinksDataTable cln = ((tblLinksDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblLinksDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnLinkId = base.Columns["LinkId"];
@@ -2910,7 +2910,7 @@ namespace OptionsDataAccess {
                 this.columnLinkValue = base.Columns["LinkValue"];
                 this.columnOrderId = base.Columns["OrderId"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnLinkId = new global::System.Data.DataColumn("LinkId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -2931,40 +2931,40 @@ namespace OptionsDataAccess {
                 this.columnLinkName.MaxLength = 250;
                 this.columnLinkValue.MaxLength = 250;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblLinksRow NewtblLinksRow() {
                 return ((tblLinksRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblLinksRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblLinksRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblFinancialGoalDataTable : global::System.Data.TypedTableBase<tblFinancialGoalRow> {
-
+            
             private global::System.Data.DataColumn columnFinancialGoalId;
-
+            
             private global::System.Data.DataColumn columnFinancialGoalDesc;
-
+            
             private global::System.Data.DataColumn columnGoalPriority;
-
+            
             private global::System.Data.DataColumn columnGoalReached;
-
+            
             private global::System.Data.DataColumn columnGoalTargetDate;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblFinancialGoalDataTable() {
                 this.TableName = "tblFinancialGoal";
@@ -2972,48 +2972,48 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblFinancialGoalDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinancialGoalIdColumn {
                 get {
                     return this.columnFinancialGoalId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn FinancialGoalDescColumn {
                 get {
                     return this.columnFinancialGoalDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GoalPriorityColumn {
                 get {
                     return this.columnGoalPriority;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GoalReachedColumn {
                 get {
                     return this.columnGoalReached;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GoalTargetDateColumn {
                 get {
                     return this.columnGoalTargetDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3021,31 +3021,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblFinancialGoalRow this[int index] {
                 get {
                     return ((tblFinancialGoalRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblFinancialGoalRow(tblFinancialGoalRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblFinancialGoalDataTable cln = ((tblFinancialGoalDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblFinancialGoalDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnFinancialGoalId = base.Columns["FinancialGoalId"];
@@ -3054,7 +3054,7 @@ namespace OptionsDataAccess {
                 this.columnGoalReached = base.Columns["GoalReached"];
                 this.columnGoalTargetDate = base.Columns["GoalTargetDate"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnFinancialGoalId = new global::System.Data.DataColumn("FinancialGoalId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3076,38 +3076,38 @@ namespace OptionsDataAccess {
                 this.columnFinancialGoalId.Unique = true;
                 this.columnFinancialGoalDesc.MaxLength = 255;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblFinancialGoalRow NewtblFinancialGoalRow() {
                 return ((tblFinancialGoalRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblFinancialGoalRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblFinancialGoalRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblIndicatorTypesDataTable : global::System.Data.TypedTableBase<tblIndicatorTypesRow> {
-
+            
             private global::System.Data.DataColumn columnIndicatorId;
-
+            
             private global::System.Data.DataColumn columnIndicatorName;
-
+            
             private global::System.Data.DataColumn columnIdicatorType;
-
+            
             private global::System.Data.DataColumn columnOrderNum;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblIndicatorTypesDataTable() {
                 this.TableName = "tblIndicatorTypes";
@@ -3115,41 +3115,41 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblIndicatorTypesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorIdColumn {
                 get {
                     return this.columnIndicatorId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IndicatorNameColumn {
                 get {
                     return this.columnIndicatorName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn IdicatorTypeColumn {
                 get {
                     return this.columnIdicatorType;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderNumColumn {
                 get {
                     return this.columnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3157,31 +3157,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblIndicatorTypesRow this[int index] {
                 get {
                     return ((tblIndicatorTypesRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblIndicatorTypesRow(tblIndicatorTypesRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblIndicatorTypesDataTable cln = ((tblIndicatorTypesDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblIndicatorTypesDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnIndicatorId = base.Columns["IndicatorId"];
@@ -3189,7 +3189,7 @@ namespace OptionsDataAccess {
                 this.columnIdicatorType = base.Columns["IdicatorType"];
                 this.columnOrderNum = base.Columns["OrderNum"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnIndicatorId = new global::System.Data.DataColumn("IndicatorId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3209,38 +3209,38 @@ namespace OptionsDataAccess {
                 this.columnIndicatorId.Unique = true;
                 this.columnIndicatorName.MaxLength = 250;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblIndicatorTypesRow NewtblIndicatorTypesRow() {
                 return ((tblIndicatorTypesRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblIndicatorTypesRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblIndicatorTypesRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblJournalSortDataTable : global::System.Data.TypedTableBase<tblJournalSortRow> {
-
+            
             private global::System.Data.DataColumn columnJournalSortId;
-
+            
             private global::System.Data.DataColumn columnColumnDesc;
-
+            
             private global::System.Data.DataColumn columnColumnName;
-
+            
             private global::System.Data.DataColumn columnSortDirection;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblJournalSortDataTable() {
                 this.TableName = "tblJournalSort";
@@ -3248,41 +3248,41 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblJournalSortDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn JournalSortIdColumn {
                 get {
                     return this.columnJournalSortId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColumnDescColumn {
                 get {
                     return this.columnColumnDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColumnNameColumn {
                 get {
                     return this.columnColumnName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SortDirectionColumn {
                 get {
                     return this.columnSortDirection;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3290,31 +3290,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblJournalSortRow this[int index] {
                 get {
                     return ((tblJournalSortRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblJournalSortRow(tblJournalSortRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblJournalSortDataTable cln = ((tblJournalSortDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblJournalSortDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnJournalSortId = base.Columns["JournalSortId"];
@@ -3322,7 +3322,7 @@ namespace OptionsDataAccess {
                 this.columnColumnName = base.Columns["ColumnName"];
                 this.columnSortDirection = base.Columns["SortDirection"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnJournalSortId = new global::System.Data.DataColumn("JournalSortId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3344,40 +3344,40 @@ namespace OptionsDataAccess {
                 this.columnColumnName.MaxLength = 50;
                 this.columnSortDirection.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblJournalSortRow NewtblJournalSortRow() {
                 return ((tblJournalSortRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblJournalSortRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblJournalSortRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblReportTypeDataTable : global::System.Data.TypedTableBase<tblReportTypeRow> {
-
+            
             private global::System.Data.DataColumn columnReportId;
-
+            
             private global::System.Data.DataColumn columnReportName;
-
+            
             private global::System.Data.DataColumn columnReportFile;
-
+            
             private global::System.Data.DataColumn columnReportTable;
-
+            
             private global::System.Data.DataColumn columnOrderNum;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblReportTypeDataTable() {
                 this.TableName = "tblReportType";
@@ -3385,48 +3385,48 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblReportTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReportIdColumn {
                 get {
                     return this.columnReportId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReportNameColumn {
                 get {
                     return this.columnReportName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReportFileColumn {
                 get {
                     return this.columnReportFile;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReportTableColumn {
                 get {
                     return this.columnReportTable;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OrderNumColumn {
                 get {
                     return this.columnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3434,31 +3434,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblReportTypeRow this[int index] {
                 get {
                     return ((tblReportTypeRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblReportTypeRow(tblReportTypeRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblReportTypeDataTable cln = ((tblReportTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblReportTypeDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnReportId = base.Columns["ReportId"];
@@ -3467,7 +3467,7 @@ namespace OptionsDataAccess {
                 this.columnReportTable = base.Columns["ReportTable"];
                 this.columnOrderNum = base.Columns["OrderNum"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnReportId = new global::System.Data.DataColumn("ReportId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3491,36 +3491,36 @@ namespace OptionsDataAccess {
                 this.columnReportFile.MaxLength = 50;
                 this.columnReportTable.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblReportTypeRow NewtblReportTypeRow() {
                 return ((tblReportTypeRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblReportTypeRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblReportTypeRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradeColumnsDataTable : global::System.Data.TypedTableBase<tblTradeColumnsRow> {
-
+            
             private global::System.Data.DataColumn columnColumnDesc;
-
+            
             private global::System.Data.DataColumn columnColumnName;
-
+            
             private global::System.Data.DataColumn columnColumnOrderNum;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeColumnsDataTable() {
                 this.TableName = "tblTradeColumns";
@@ -3528,34 +3528,34 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradeColumnsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColumnDescColumn {
                 get {
                     return this.columnColumnDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColumnNameColumn {
                 get {
                     return this.columnColumnName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ColumnOrderNumColumn {
                 get {
                     return this.columnColumnOrderNum;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3563,38 +3563,38 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeColumnsRow this[int index] {
                 get {
                     return ((tblTradeColumnsRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradeColumnsRow(tblTradeColumnsRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradeColumnsDataTable cln = ((tblTradeColumnsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradeColumnsDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnColumnDesc = base.Columns["ColumnDesc"];
                 this.columnColumnName = base.Columns["ColumnName"];
                 this.columnColumnOrderNum = base.Columns["ColumnOrderNum"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnColumnDesc = new global::System.Data.DataColumn("ColumnDesc", typeof(string), null, global::System.Data.MappingType.Element);
@@ -3604,40 +3604,40 @@ namespace OptionsDataAccess {
                 this.columnColumnOrderNum = new global::System.Data.DataColumn("ColumnOrderNum", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnColumnOrderNum);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeColumnsRow NewtblTradeColumnsRow() {
                 return ((tblTradeColumnsRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradeColumnsRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradeColumnsRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanDataTable : global::System.Data.TypedTableBase<tblTradePlanRow> {
-
+            
             private global::System.Data.DataColumn columnTradePlanId;
-
+            
             private global::System.Data.DataColumn columnTradePlanDesc;
-
+            
             private global::System.Data.DataColumn columnTradePlanPriority;
-
+            
             private global::System.Data.DataColumn columnTradePlanActive;
-
+            
             private global::System.Data.DataColumn columnTradePlanNote;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanDataTable() {
                 this.TableName = "tblTradePlan";
@@ -3645,48 +3645,48 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradePlanDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanIdColumn {
                 get {
                     return this.columnTradePlanId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanDescColumn {
                 get {
                     return this.columnTradePlanDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanPriorityColumn {
                 get {
                     return this.columnTradePlanPriority;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanActiveColumn {
                 get {
                     return this.columnTradePlanActive;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanNoteColumn {
                 get {
                     return this.columnTradePlanNote;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3694,31 +3694,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRow this[int index] {
                 get {
                     return ((tblTradePlanRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradePlanRow(tblTradePlanRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradePlanDataTable cln = ((tblTradePlanDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradePlanDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTradePlanId = base.Columns["TradePlanId"];
@@ -3727,7 +3727,7 @@ namespace OptionsDataAccess {
                 this.columnTradePlanActive = base.Columns["TradePlanActive"];
                 this.columnTradePlanNote = base.Columns["TradePlanNote"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTradePlanId = new global::System.Data.DataColumn("TradePlanId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3750,38 +3750,38 @@ namespace OptionsDataAccess {
                 this.columnTradePlanDesc.MaxLength = 536870910;
                 this.columnTradePlanNote.MaxLength = 250;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRow NewtblTradePlanRow() {
                 return ((tblTradePlanRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradePlanRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradePlanRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanRuleDataTable : global::System.Data.TypedTableBase<tblTradePlanRuleRow> {
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleId;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleDesc;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleOrder;
-
+            
             private global::System.Data.DataColumn columnTradePlanId;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleDataTable() {
                 this.TableName = "tblTradePlanRule";
@@ -3789,41 +3789,41 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradePlanRuleDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleIdColumn {
                 get {
                     return this.columnTradePlanRuleId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleDescColumn {
                 get {
                     return this.columnTradePlanRuleDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleOrderColumn {
                 get {
                     return this.columnTradePlanRuleOrder;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanIdColumn {
                 get {
                     return this.columnTradePlanId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3831,31 +3831,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleRow this[int index] {
                 get {
                     return ((tblTradePlanRuleRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradePlanRuleRow(tblTradePlanRuleRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradePlanRuleDataTable cln = ((tblTradePlanRuleDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradePlanRuleDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTradePlanRuleId = base.Columns["TradePlanRuleId"];
@@ -3863,7 +3863,7 @@ namespace OptionsDataAccess {
                 this.columnTradePlanRuleOrder = base.Columns["TradePlanRuleOrder"];
                 this.columnTradePlanId = base.Columns["TradePlanId"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTradePlanRuleId = new global::System.Data.DataColumn("TradePlanRuleId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -3883,42 +3883,42 @@ namespace OptionsDataAccess {
                 this.columnTradePlanRuleId.Unique = true;
                 this.columnTradePlanRuleDesc.MaxLength = 536870910;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleRow NewtblTradePlanRuleRow() {
                 return ((tblTradePlanRuleRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradePlanRuleRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradePlanRuleRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanRuleTradeDataTable : global::System.Data.TypedTableBase<tblTradePlanRuleTradeRow> {
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleTradeId;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleId;
-
+            
             private global::System.Data.DataColumn columnTradePlanTradeId;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleDesc;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleOrder;
-
+            
             private global::System.Data.DataColumn columnTradePlanRuleCompleted;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleTradeDataTable() {
                 this.TableName = "tblTradePlanRuleTrade";
@@ -3926,55 +3926,55 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradePlanRuleTradeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleTradeIdColumn {
                 get {
                     return this.columnTradePlanRuleTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleIdColumn {
                 get {
                     return this.columnTradePlanRuleId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanTradeIdColumn {
                 get {
                     return this.columnTradePlanTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleDescColumn {
                 get {
                     return this.columnTradePlanRuleDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleOrderColumn {
                 get {
                     return this.columnTradePlanRuleOrder;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanRuleCompletedColumn {
                 get {
                     return this.columnTradePlanRuleCompleted;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -3982,31 +3982,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleTradeRow this[int index] {
                 get {
                     return ((tblTradePlanRuleTradeRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradePlanRuleTradeRow(tblTradePlanRuleTradeRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradePlanRuleTradeDataTable cln = ((tblTradePlanRuleTradeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradePlanRuleTradeDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTradePlanRuleTradeId = base.Columns["TradePlanRuleTradeId"];
@@ -4016,7 +4016,7 @@ namespace OptionsDataAccess {
                 this.columnTradePlanRuleOrder = base.Columns["TradePlanRuleOrder"];
                 this.columnTradePlanRuleCompleted = base.Columns["TradePlanRuleCompleted"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTradePlanRuleTradeId = new global::System.Data.DataColumn("TradePlanRuleTradeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4040,44 +4040,44 @@ namespace OptionsDataAccess {
                 this.columnTradePlanRuleTradeId.Unique = true;
                 this.columnTradePlanRuleDesc.MaxLength = 536870910;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanRuleTradeRow NewtblTradePlanRuleTradeRow() {
                 return ((tblTradePlanRuleTradeRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradePlanRuleTradeRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradePlanRuleTradeRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradePlanTradeDataTable : global::System.Data.TypedTableBase<tblTradePlanTradeRow> {
-
+            
             private global::System.Data.DataColumn columnTradePlanTradeId;
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnTradePlanId;
-
+            
             private global::System.Data.DataColumn columnTradePlanDesc;
-
+            
             private global::System.Data.DataColumn columnTradePlanPriority;
-
+            
             private global::System.Data.DataColumn columnTradePlanCompleted;
-
+            
             private global::System.Data.DataColumn columnTradePlanNote;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanTradeDataTable() {
                 this.TableName = "tblTradePlanTrade";
@@ -4085,62 +4085,62 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradePlanTradeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanTradeIdColumn {
                 get {
                     return this.columnTradePlanTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanIdColumn {
                 get {
                     return this.columnTradePlanId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanDescColumn {
                 get {
                     return this.columnTradePlanDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanPriorityColumn {
                 get {
                     return this.columnTradePlanPriority;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanCompletedColumn {
                 get {
                     return this.columnTradePlanCompleted;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradePlanNoteColumn {
                 get {
                     return this.columnTradePlanNote;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4148,31 +4148,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanTradeRow this[int index] {
                 get {
                     return ((tblTradePlanTradeRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradePlanTradeRow(tblTradePlanTradeRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradePlanTradeDataTable cln = ((tblTradePlanTradeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradePlanTradeDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTradePlanTradeId = base.Columns["TradePlanTradeId"];
@@ -4183,7 +4183,7 @@ namespace OptionsDataAccess {
                 this.columnTradePlanCompleted = base.Columns["TradePlanCompleted"];
                 this.columnTradePlanNote = base.Columns["TradePlanNote"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTradePlanTradeId = new global::System.Data.DataColumn("TradePlanTradeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4210,36 +4210,36 @@ namespace OptionsDataAccess {
                 this.columnTradePlanDesc.MaxLength = 536870910;
                 this.columnTradePlanNote.MaxLength = 250;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradePlanTradeRow NewtblTradePlanTradeRow() {
                 return ((tblTradePlanTradeRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradePlanTradeRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradePlanTradeRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblOptionStrategyDataTable : global::System.Data.TypedTableBase<tblOptionStrategyRow> {
-
+            
             private global::System.Data.DataColumn columnStrategyId;
-
+            
             private global::System.Data.DataColumn columnStrategyName;
-
+            
             private global::System.Data.DataColumn columnPositionCount;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyDataTable() {
                 this.TableName = "tblOptionStrategy";
@@ -4247,34 +4247,34 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblOptionStrategyDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyIdColumn {
                 get {
                     return this.columnStrategyId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyNameColumn {
                 get {
                     return this.columnStrategyName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionCountColumn {
                 get {
                     return this.columnPositionCount;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4282,38 +4282,38 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyRow this[int index] {
                 get {
                     return ((tblOptionStrategyRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblOptionStrategyRow(tblOptionStrategyRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblOptionStrategyDataTable cln = ((tblOptionStrategyDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblOptionStrategyDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStrategyId = base.Columns["StrategyId"];
                 this.columnStrategyName = base.Columns["StrategyName"];
                 this.columnPositionCount = base.Columns["PositionCount"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStrategyId = new global::System.Data.DataColumn("StrategyId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4331,36 +4331,36 @@ namespace OptionsDataAccess {
                 this.columnStrategyId.Unique = true;
                 this.columnStrategyName.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyRow NewtblOptionStrategyRow() {
                 return ((tblOptionStrategyRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblOptionStrategyRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblOptionStrategyRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblOptionStrategyPositionsDataTable : global::System.Data.TypedTableBase<tblOptionStrategyPositionsRow> {
-
+            
             private global::System.Data.DataColumn columnStrategyPositionId;
-
+            
             private global::System.Data.DataColumn columnStrategyId;
-
+            
             private global::System.Data.DataColumn columnPositionTypeId;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyPositionsDataTable() {
                 this.TableName = "tblOptionStrategyPositions";
@@ -4368,34 +4368,34 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblOptionStrategyPositionsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyPositionIdColumn {
                 get {
                     return this.columnStrategyPositionId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyIdColumn {
                 get {
                     return this.columnStrategyId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionTypeIdColumn {
                 get {
                     return this.columnPositionTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4403,38 +4403,38 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyPositionsRow this[int index] {
                 get {
                     return ((tblOptionStrategyPositionsRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblOptionStrategyPositionsRow(tblOptionStrategyPositionsRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblOptionStrategyPositionsDataTable cln = ((tblOptionStrategyPositionsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblOptionStrategyPositionsDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnStrategyPositionId = base.Columns["StrategyPositionId"];
                 this.columnStrategyId = base.Columns["StrategyId"];
                 this.columnPositionTypeId = base.Columns["PositionTypeId"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnStrategyPositionId = new global::System.Data.DataColumn("StrategyPositionId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4451,34 +4451,34 @@ namespace OptionsDataAccess {
                 this.columnStrategyPositionId.AllowDBNull = false;
                 this.columnStrategyPositionId.Unique = true;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblOptionStrategyPositionsRow NewtblOptionStrategyPositionsRow() {
                 return ((tblOptionStrategyPositionsRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblOptionStrategyPositionsRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblOptionStrategyPositionsRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblPositionTypeDataTable : global::System.Data.TypedTableBase<tblPositionTypeRow> {
-
+            
             private global::System.Data.DataColumn columnPositionTypeId;
-
+            
             private global::System.Data.DataColumn columnTradeTypeDesc;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionTypeDataTable() {
                 this.TableName = "tblPositionType";
@@ -4486,27 +4486,27 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblPositionTypeDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionTypeIdColumn {
                 get {
                     return this.columnPositionTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeTypeDescColumn {
                 get {
                     return this.columnTradeTypeDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4514,37 +4514,37 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionTypeRow this[int index] {
                 get {
                     return ((tblPositionTypeRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblPositionTypeRow(tblPositionTypeRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblPositionTypeDataTable cln = ((tblPositionTypeDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblPositionTypeDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnPositionTypeId = base.Columns["PositionTypeId"];
                 this.columnTradeTypeDesc = base.Columns["TradeTypeDesc"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnPositionTypeId = new global::System.Data.DataColumn("PositionTypeId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4560,34 +4560,34 @@ namespace OptionsDataAccess {
                 this.columnPositionTypeId.Unique = true;
                 this.columnTradeTypeDesc.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblPositionTypeRow NewtblPositionTypeRow() {
                 return ((tblPositionTypeRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblPositionTypeRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblPositionTypeRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblTradeBiasDataTable : global::System.Data.TypedTableBase<tblTradeBiasRow> {
-
+            
             private global::System.Data.DataColumn columnTradeBiasId;
-
+            
             private global::System.Data.DataColumn columnTradeBiasDesc;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeBiasDataTable() {
                 this.TableName = "tblTradeBias";
@@ -4595,27 +4595,27 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblTradeBiasDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeBiasIdColumn {
                 get {
                     return this.columnTradeBiasId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeBiasDescColumn {
                 get {
                     return this.columnTradeBiasDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4623,37 +4623,37 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeBiasRow this[int index] {
                 get {
                     return ((tblTradeBiasRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblTradeBiasRow(tblTradeBiasRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblTradeBiasDataTable cln = ((tblTradeBiasDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblTradeBiasDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnTradeBiasId = base.Columns["TradeBiasId"];
                 this.columnTradeBiasDesc = base.Columns["TradeBiasDesc"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnTradeBiasId = new global::System.Data.DataColumn("TradeBiasId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4669,34 +4669,34 @@ namespace OptionsDataAccess {
                 this.columnTradeBiasId.Unique = true;
                 this.columnTradeBiasDesc.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblTradeBiasRow NewtblTradeBiasRow() {
                 return ((tblTradeBiasRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblTradeBiasRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblTradeBiasRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tblVolitilityStatusDataTable : global::System.Data.TypedTableBase<tblVolitilityStatusRow> {
-
+            
             private global::System.Data.DataColumn columnVolitilityStatusId;
-
+            
             private global::System.Data.DataColumn columnVolitilityStatusDesc;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblVolitilityStatusDataTable() {
                 this.TableName = "tblVolitilityStatus";
@@ -4704,27 +4704,27 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected tblVolitilityStatusDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VolitilityStatusIdColumn {
                 get {
                     return this.columnVolitilityStatusId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn VolitilityStatusDescColumn {
                 get {
                     return this.columnVolitilityStatusDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -4732,37 +4732,37 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblVolitilityStatusRow this[int index] {
                 get {
                     return ((tblVolitilityStatusRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddtblVolitilityStatusRow(tblVolitilityStatusRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 tblVolitilityStatusDataTable cln = ((tblVolitilityStatusDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new tblVolitilityStatusDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnVolitilityStatusId = base.Columns["VolitilityStatusId"];
                 this.columnVolitilityStatusDesc = base.Columns["VolitilityStatusDesc"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnVolitilityStatusId = new global::System.Data.DataColumn("VolitilityStatusId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -4778,72 +4778,72 @@ namespace OptionsDataAccess {
                 this.columnVolitilityStatusId.Unique = true;
                 this.columnVolitilityStatusDesc.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblVolitilityStatusRow NewtblVolitilityStatusRow() {
                 return ((tblVolitilityStatusRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new tblVolitilityStatusRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(tblVolitilityStatusRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class rptProfitSummaryDataTable : global::System.Data.TypedTableBase<rptProfitSummaryRow> {
-
+            
             private global::System.Data.DataColumn columnAccountId;
-
+            
             private global::System.Data.DataColumn columnAccountName;
-
+            
             private global::System.Data.DataColumn columnAccountTypeId;
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnTickerId;
-
+            
             private global::System.Data.DataColumn columnStrategyName;
-
+            
             private global::System.Data.DataColumn columnProfit;
-
+            
             private global::System.Data.DataColumn columnReturnPct;
-
+            
             private global::System.Data.DataColumn columnEntryDate;
-
+            
             private global::System.Data.DataColumn columnExitDate;
-
+            
             private global::System.Data.DataColumn columnDebitTrade;
-
+            
             private global::System.Data.DataColumn columnSymbol;
-
+            
             private global::System.Data.DataColumn columnPositionTypeDesc;
-
+            
             private global::System.Data.DataColumn columnQuantity;
-
+            
             private global::System.Data.DataColumn columnOpenPrice;
-
+            
             private global::System.Data.DataColumn columnStrikePrice;
-
+            
             private global::System.Data.DataColumn columnCommission;
-
+            
             private global::System.Data.DataColumn columnCurrentPrice;
-
+            
             private global::System.Data.DataColumn columnExitPrice;
-
+            
             private global::System.Data.DataColumn columnStrikeMonth;
-
+            
             private global::System.Data.DataColumn columnStrikeYear;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptProfitSummaryDataTable() {
                 this.TableName = "rptProfitSummary";
@@ -4851,160 +4851,160 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected rptProfitSummaryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIdColumn {
                 get {
                     return this.columnAccountId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountNameColumn {
                 get {
                     return this.columnAccountName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountTypeIdColumn {
                 get {
                     return this.columnAccountTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TickerIdColumn {
                 get {
                     return this.columnTickerId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyNameColumn {
                 get {
                     return this.columnStrategyName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProfitColumn {
                 get {
                     return this.columnProfit;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReturnPctColumn {
                 get {
                     return this.columnReturnPct;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn EntryDateColumn {
                 get {
                     return this.columnEntryDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitDateColumn {
                 get {
                     return this.columnExitDate;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DebitTradeColumn {
                 get {
                     return this.columnDebitTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn SymbolColumn {
                 get {
                     return this.columnSymbol;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PositionTypeDescColumn {
                 get {
                     return this.columnPositionTypeDesc;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn QuantityColumn {
                 get {
                     return this.columnQuantity;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn OpenPriceColumn {
                 get {
                     return this.columnOpenPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikePriceColumn {
                 get {
                     return this.columnStrikePrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CommissionColumn {
                 get {
                     return this.columnCommission;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CurrentPriceColumn {
                 get {
                     return this.columnCurrentPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ExitPriceColumn {
                 get {
                     return this.columnExitPrice;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeMonthColumn {
                 get {
                     return this.columnStrikeMonth;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrikeYearColumn {
                 get {
                     return this.columnStrikeYear;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -5012,31 +5012,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptProfitSummaryRow this[int index] {
                 get {
                     return ((rptProfitSummaryRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddrptProfitSummaryRow(rptProfitSummaryRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 rptProfitSummaryDataTable cln = ((rptProfitSummaryDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new rptProfitSummaryDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAccountId = base.Columns["AccountId"];
@@ -5061,7 +5061,7 @@ namespace OptionsDataAccess {
                 this.columnStrikeMonth = base.Columns["StrikeMonth"];
                 this.columnStrikeYear = base.Columns["StrikeYear"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -5112,50 +5112,50 @@ namespace OptionsDataAccess {
                 this.columnSymbol.MaxLength = 50;
                 this.columnPositionTypeDesc.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptProfitSummaryRow NewrptProfitSummaryRow() {
                 return ((rptProfitSummaryRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new rptProfitSummaryRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(rptProfitSummaryRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class rptTradingPercentsDataTable : global::System.Data.TypedTableBase<rptTradingPercentsRow> {
-
+            
             private global::System.Data.DataColumn columnAccountId;
-
+            
             private global::System.Data.DataColumn columnAccountName;
-
+            
             private global::System.Data.DataColumn columnAccountTypeId;
-
+            
             private global::System.Data.DataColumn columnTradeId;
-
+            
             private global::System.Data.DataColumn columnDebitTrade;
-
+            
             private global::System.Data.DataColumn columnCreditTrade;
-
+            
             private global::System.Data.DataColumn columnStrategyId;
-
+            
             private global::System.Data.DataColumn columnStrategyName;
-
+            
             private global::System.Data.DataColumn columnProfit;
-
+            
             private global::System.Data.DataColumn columnReturnPct;
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptTradingPercentsDataTable() {
                 this.TableName = "rptTradingPercents";
@@ -5163,83 +5163,83 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected rptTradingPercentsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountIdColumn {
                 get {
                     return this.columnAccountId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountNameColumn {
                 get {
                     return this.columnAccountName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AccountTypeIdColumn {
                 get {
                     return this.columnAccountTypeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TradeIdColumn {
                 get {
                     return this.columnTradeId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn DebitTradeColumn {
                 get {
                     return this.columnDebitTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn CreditTradeColumn {
                 get {
                     return this.columnCreditTrade;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyIdColumn {
                 get {
                     return this.columnStrategyId;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn StrategyNameColumn {
                 get {
                     return this.columnStrategyName;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ProfitColumn {
                 get {
                     return this.columnProfit;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn ReturnPctColumn {
                 get {
                     return this.columnReturnPct;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -5247,31 +5247,31 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptTradingPercentsRow this[int index] {
                 get {
                     return ((rptTradingPercentsRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddrptTradingPercentsRow(rptTradingPercentsRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 rptTradingPercentsDataTable cln = ((rptTradingPercentsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new rptTradingPercentsDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
                 this.columnAccountId = base.Columns["AccountId"];
@@ -5285,7 +5285,7 @@ namespace OptionsDataAccess {
                 this.columnProfit = base.Columns["Profit"];
                 this.columnReturnPct = base.Columns["ReturnPct"];
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnAccountId = new global::System.Data.DataColumn("AccountId", typeof(int), null, global::System.Data.MappingType.Element);
@@ -5311,30 +5311,30 @@ namespace OptionsDataAccess {
                 this.columnAccountName.MaxLength = 50;
                 this.columnStrategyName.MaxLength = 50;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public rptTradingPercentsRow NewrptTradingPercentsRow() {
                 return ((rptTradingPercentsRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new rptTradingPercentsRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(rptTradingPercentsRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnalyzeWatchResultsDataTable : global::System.Data.TypedTableBase<AnalyzeWatchResultsRow> {
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchResultsDataTable() {
                 this.TableName = "AnalyzeWatchResults";
@@ -5342,13 +5342,13 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected AnalyzeWatchResultsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -5356,62 +5356,62 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchResultsRow this[int index] {
                 get {
                     return ((AnalyzeWatchResultsRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddAnalyzeWatchResultsRow(AnalyzeWatchResultsRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 AnalyzeWatchResultsDataTable cln = ((AnalyzeWatchResultsDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new AnalyzeWatchResultsDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchResultsRow NewAnalyzeWatchResultsRow() {
                 return ((AnalyzeWatchResultsRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnalyzeWatchResultsRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AnalyzeWatchResultsRow);
             }
         }
-
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class AnalyzeWatchStockDataTable : global::System.Data.TypedTableBase<AnalyzeWatchStockRow> {
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchStockDataTable() {
                 this.TableName = "AnalyzeWatchStock";
@@ -5419,13 +5419,13 @@ namespace OptionsDataAccess {
                 this.InitClass();
                 this.EndInit();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected AnalyzeWatchStockDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
@@ -5433,49 +5433,49 @@ namespace OptionsDataAccess {
                     return this.Rows.Count;
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchStockRow this[int index] {
                 get {
                     return ((AnalyzeWatchStockRow)(this.Rows[index]));
                 }
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddAnalyzeWatchStockRow(AnalyzeWatchStockRow row) {
                 this.Rows.Add(row);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 AnalyzeWatchStockDataTable cln = ((AnalyzeWatchStockDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataTable CreateInstance() {
                 return new AnalyzeWatchStockDataTable();
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public AnalyzeWatchStockRow NewAnalyzeWatchStockRow() {
                 return ((AnalyzeWatchStockRow)(this.NewRow()));
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new AnalyzeWatchStockRow(builder);
             }
-
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(AnalyzeWatchStockRow);
