@@ -23,15 +23,13 @@ namespace MyRetirementPlanControls
             this.lstLifeExpectancy.Text = MyPlan.PlanContext.MyDetailRow.LiveExpentency.ToString();
             this.lstRetireAge.Text = MyPlan.PlanContext.MyDetailRow.RetireAge.ToString();
             SetLabels();
-            // The plan holds rates as fractions and the boxes show percent, so 0.035 shows as 3.5.
-            // SaveMyPlan divides by 100 to reverse this.
+            // The plan holds rates (salary increase too) as fractions and the boxes show percent, so
+            // 0.035 shows as 3.5. SaveMyPlan divides by 100 to reverse this.
             this.txtInflation.Value = MyPlan.PlanContext.MyDetailRow.Inflation * 100;
             this.txtInvestmentReturn.Value = MyPlan.PlanContext.MyDetailRow.InvestmentReturn * 100;
             this.txtTaxRate.Value = MyPlan.PlanContext.MyDetailRow.TaxRateRetired * 100;
             this.txtSalary.Value = Convert.ToDouble(MyPlan.PlanContext.MyDetailRow.Salary);
-            // Salary increase is copied without the factor of 100 used for the three rates above,
-            // both here and in SaveMyPlan.
-            this.txtSalaryIncrease.Value = MyPlan.PlanContext.MyDetailRow.SalaryIncrease;
+            this.txtSalaryIncrease.Value = MyPlan.PlanContext.MyDetailRow.SalaryIncrease * 100;
         }
 
         public override bool SaveMyPlan()
@@ -43,7 +41,7 @@ namespace MyRetirementPlanControls
                 MyPlan.PlanContext.MyDetailRow.InvestmentReturn = this.txtInvestmentReturn.Value / 100;
                 MyPlan.PlanContext.MyDetailRow.TaxRateRetired = this.txtTaxRate.Value / 100;
                 MyPlan.PlanContext.MyDetailRow.Salary = Convert.ToDecimal(this.txtSalary.Value);
-                MyPlan.PlanContext.MyDetailRow.SalaryIncrease = this.txtSalaryIncrease.Value;
+                MyPlan.PlanContext.MyDetailRow.SalaryIncrease = this.txtSalaryIncrease.Value / 100;
                 return base.SaveMyPlan();
             }
             return false;
@@ -51,7 +49,7 @@ namespace MyRetirementPlanControls
 
         public override bool CancelMyPlan()
         {
-            return base.SaveMyPlan();
+            return base.CancelMyPlan();
         }
 
         private void txtAge_Validating(object sender, CancelEventArgs e)
@@ -63,9 +61,8 @@ namespace MyRetirementPlanControls
         private bool ValidateAge()
         {
             DateTime dtResult = new DateTime();
-            // TryParse uses the current culture, while Load fills the mask as dd/MM/yyyy. A
-            // month-first culture reads the same text differently.
-            if (!DateTime.TryParse(this.txtAge.Text, out dtResult))
+            // Read back in the dd/MM/yyyy form that Load fills the mask with, whatever the culture.
+            if (!DateTime.TryParseExact(this.txtAge.Text, "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out dtResult))
             {
                 errorProvider1.SetError(this.txtAge, "In Valid Date");
                 return false;

@@ -519,7 +519,7 @@ namespace MyRetirementPlanControls {
                 errorProvider1.SetError(lstExpenseDesc, "Invalid Description");
             }else {
                 RetireDataSet.RetirementExpenseRow Row = MyPlan.PlanContext.ds.RetirementExpense.NewRetirementExpenseRow();
-                Row.MyPlanId = MyPlan.PlanContext.MyDetailRow.MyDetailsId;
+                Row.MyPlanId = MyPlan.PlanContext.MyDetailRow.MyPlanId;
                 Row.Description = lstExpenseDesc.Text.Trim();
                 // The amount box is limited to 0 through 999999 in the designer and may hold null,
                 // because AllowNull is set.

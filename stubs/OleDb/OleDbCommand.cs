@@ -1,7 +1,8 @@
 // Stand-in for the Jet OLE DB provider (System.Data.OleDb): a Jet command run on SQLite.
 // Parameters bind by position: each placeholder (?, @name, [@name], or, in text without those, a bare
 // name equal to a parameter's name) takes the next parameter. A stored procedure is a Jet saved query,
-// kept in the table StoredQueries (QueryName, QueryText). SELECT @@IDENTITY and DELETE * FROM are Jet's.
+// kept in the table StoredQueries (QueryName, QueryText). SELECT @@IDENTITY, DELETE * FROM and table-qualified
+// columns in an UPDATE (SET tblTrade.TickerId = ...) are Jet's.
 using System.Data.Common;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -64,6 +65,8 @@ namespace System.Data.OleDb
             }
             sql = Regex.Replace(sql, @"^\s*DELETE\s+\*\s+FROM\b", "DELETE FROM", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"^\s*SELECT\s+@@IDENTITY\s*;?\s*$", "SELECT last_insert_rowid()", RegexOptions.IgnoreCase);
+            Match update = Regex.Match(sql, @"^\s*UPDATE\s+(\w+)\s+SET\b", RegexOptions.IgnoreCase);
+            if (update.Success) sql = Regex.Replace(sql, @"\b" + update.Groups[1].Value + @"\.", "", RegexOptions.IgnoreCase);
             if (parameters.Count > 0)
             {
                 bool bareNames = !Token.Matches(sql).Cast<Match>().Any(m => m.Value == "?" || m.Value.StartsWith("@") || m.Value.StartsWith("[@"));
