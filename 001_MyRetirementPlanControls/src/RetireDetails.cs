@@ -23,8 +23,8 @@ namespace MyRetirementPlanControls
             this.lstLifeExpectancy.Text = MyPlan.PlanContext.MyDetailRow.LiveExpentency.ToString();
             this.lstRetireAge.Text = MyPlan.PlanContext.MyDetailRow.RetireAge.ToString();
             SetLabels();
-            // The plan holds rates (salary increase too) as fractions and the boxes show percent, so
-            // 0.035 shows as 3.5. SaveMyPlan divides by 100 to reverse this.
+            // The plan holds rates as fractions and the boxes show percent, so 0.035 shows as 3.5.
+            // SaveMyPlan divides by 100 to reverse this.
             this.txtInflation.Value = MyPlan.PlanContext.MyDetailRow.Inflation * 100;
             this.txtInvestmentReturn.Value = MyPlan.PlanContext.MyDetailRow.InvestmentReturn * 100;
             this.txtTaxRate.Value = MyPlan.PlanContext.MyDetailRow.TaxRateRetired * 100;

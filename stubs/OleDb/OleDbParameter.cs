@@ -43,6 +43,8 @@ namespace System.Data.OleDb
             get
             {
                 if (Value == null || Value is DBNull) return DBNull.Value;
+                // A text value longer than the parameter's Size is cut to Size, as the provider does.
+                if (Value is string && Size > 0 && ((string)Value).Length > Size) return ((string)Value).Substring(0, Size);
                 return OleDbType == OleDbType.DBDate && Value is DateTime ? ((DateTime)Value).Date : Value;
             }
         }
