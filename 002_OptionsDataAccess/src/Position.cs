@@ -196,8 +196,7 @@ namespace OptionsDataAccess
         }
 
         /// <summary>
-        /// Open positions are valued at the current price; closed ones at the exit price plus exit
-        /// commission. Options use 100 shares per contract, so 2 contracts at 1.50 are worth 300.
+        /// Open positions are valued at the current price; closed ones at the exit price. Options use 100 shares per contract, so 2 contracts at 1.50 are worth 300.
         /// </summary>
         public decimal MarketValue
         {
@@ -214,9 +213,9 @@ namespace OptionsDataAccess
                 else
                 {
                     if (this.SecurityTypeId == SecurityTypeId.Stock)
-                        return ExitPrice * Quantity + ExitCommission;
+                        return ExitPrice * Quantity;
                     else
-                       return ExitPrice * (Quantity * 100) + ExitCommission;
+                       return ExitPrice * (Quantity * 100);
                 }
             }
         }

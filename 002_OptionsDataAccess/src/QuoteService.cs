@@ -442,6 +442,8 @@ namespace OptionsDataAccess
                         multiplier = 1;
 
                     quoteData.change = Convert.ToDecimal(rand.NextDouble() * multiplier);
+                    quoteData.newHigh = new decimal(0);
+                    quoteData.newLow = new decimal(0);
                     // The open is derived from price minus change. For example, a price of 10 and
                     // a change of 0.4 give an open of 9.6.
                     quoteData.open = Convert.ToDecimal(quoteData.price - quoteData.change);

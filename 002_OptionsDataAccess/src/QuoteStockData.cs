@@ -16,6 +16,8 @@ namespace OptionsDataAccess
         private decimal mOpen;
         private decimal mHigh;
         private decimal mLow;
+        private decimal mNewHigh;
+        private decimal mNewLow;
         private decimal mVolume;
         /// <summary>
         /// Market cap and the annual range are kept as text, not parsed into numbers.
@@ -119,6 +121,28 @@ namespace OptionsDataAccess
             set
             {
                 mLow = value;
+            }
+        }
+        public decimal newHigh
+        {
+            get
+            {
+                return mNewHigh;
+            }
+            set
+            {
+                mNewHigh = value;
+            }
+        }
+        public decimal newLow
+        {
+            get
+            {
+                return mNewLow;
+            }
+            set
+            {
+                mNewLow = value;
             }
         }
         public decimal volume

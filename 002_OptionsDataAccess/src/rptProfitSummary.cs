@@ -77,7 +77,7 @@ namespace OptionsDataAccess
                     // FindByAccountId returns null for an account that is not in tblAccount, and
                     // reading AccountName then throws.
                     thisrptRow.AccountName = _reportDataSet.tblAccount.FindByAccountId(thisTradeSpread.AccountId).AccountName;
-                    thisrptRow.AccountTypeId = 0;
+                    thisrptRow.AccountTypeId = _reportDataSet.tblAccount.FindByAccountId(thisTradeSpread.AccountId).AccountTypeId;
                     thisrptRow.Commission = thisPosition.Commission + thisPosition.ExitCommission;
                     thisrptRow.CurrentPrice = thisPosition.CurrentPrice;
                     thisrptRow.DebitTrade = OptionTypes.IsDebitPosition((PositionTypId)thisPosition.PositionTypeId);

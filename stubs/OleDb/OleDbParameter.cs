@@ -5,8 +5,8 @@ namespace System.Data.OleDb
 {
     public enum OleDbType
     {
-        Integer = 3, Double = 5, Currency = 6, Date = 7, Boolean = 11, Decimal = 14, WChar = 130, DBDate = 133,
-        VarChar = 200, LongVarChar = 201, VarWChar = 202, LongVarWChar = 203
+        Integer = 3, Double = 5, Currency = 6, Date = 7, Boolean = 11, Decimal = 14, DBDate = 133,
+        VarChar = 200, LongVarChar = 201
     }
 
     public sealed class OleDbParameter : DbParameter, ICloneable
@@ -14,14 +14,6 @@ namespace System.Data.OleDb
         public OleDbParameter() { }
         public OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
         public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType) { Size = size; SourceColumn = srcColumn; }
-
-        public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, bool isNullable,
-            byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
-            : this(parameterName, dbType, size, srcColumn) { Direction = direction; IsNullable = isNullable; SourceVersion = srcVersion; Value = value; }
-
-        public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction,
-            byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, bool sourceColumnNullMapping, object value)
-            : this(parameterName, dbType, size, sourceColumn) { Direction = direction; SourceVersion = sourceVersion; SourceColumnNullMapping = sourceColumnNullMapping; Value = value; }
 
         public OleDbType OleDbType { get; set; }
         public override DbType DbType { get; set; }

@@ -5,7 +5,7 @@ namespace OptionsDataAccess.Tests
 {
     public class PositionTests
     {
-        static Position Leg(string symbol, int quantity, decimal open, decimal strike, decimal current)
+        static Position Leg(string symbol, int quantity, decimal open, decimal strike, decimal current, decimal? exit = null)
         {
             var table = new OptionsAppDataSet.tblPositionDataTable();
             var row = table.NewtblPositionRow();
@@ -17,6 +17,12 @@ namespace OptionsDataAccess.Tests
             row.CurrentPrice = current;
             row.StrikeMonth = 1;
             row.StrikeYear = 2009;
+            if (exit.HasValue)
+            {
+                row.ExitPrice = exit.Value;
+                row.ExitCommission = 10;
+                row.ExitDate = new DateTime(2009, 1, 10);
+            }
             table.AddtblPositionRow(row);
             return Position.CreatePostion(row);   // no PositionTypeId: taken from quantity and symbol
         }
@@ -48,6 +54,15 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(decimal.MaxValue, put.MaxLoss);
             Assert.Equal(190m, put.GetProfitAtExpire(50));
             Assert.Equal(-310m, put.GetProfitAtExpire(40));       // (45 - 1.90 - 40) * -100
+
+            // Closed legs, 10 commission each way. Bought 200 shares at 3, sold at 5: 1000 - (600 + 20) = 380.
+            // Sold 2 calls at 3, bought back at 5: -1000 - (-600 + 20) = -420.
+            var stock = Leg("QQQ", 200, 3m, 0, 4m, 5m);
+            Assert.Equal(1000m, stock.MarketValue);
+            Assert.Equal(380m, stock.ProfitOrLoss);
+            var shortCall = Leg("QQQAJ", -2, 3m, 50, 4m, 5m);
+            Assert.Equal(-1000m, shortCall.MarketValue);
+            Assert.Equal(-420m, shortCall.ProfitOrLoss);
         }
     }
 }

@@ -134,10 +134,12 @@ namespace OptionsDataAccess.Tests
             Assert.All(legs, r => Assert.Equal(80.0 / 220 * 100, r.ReturnPct, 10));
             Assert.All(legs, r => Assert.Equal("Bull Call Spread", r.StrategyName));
             Assert.All(legs, r => Assert.Equal("Main Account", r.AccountName));
+            Assert.All(legs, r => Assert.Equal(1, r.AccountTypeId));
             Assert.Equal(new[] { true, false }, legs.Select(r => r.DebitTrade));
             Assert.Equal("QQQAJ 50 Long Call 1/2010", legs[0].PositionTypeDesc);
             Assert.Equal(new[] { 2, -2 }, legs.Select(r => r.Quantity));
             Assert.Equal("Virtual Account", rows.Single(r => r.TradeId == 2).AccountName);
+            Assert.Equal(2, rows.Single(r => r.TradeId == 2).AccountTypeId);
 
             var virtualOnly = new rptProfitSummary("", 2, false, Jan, Dec);
             virtualOnly.GetReportData(con, out OptionsAppDataSet virtualData);
