@@ -189,8 +189,9 @@ namespace MyRetirementPlanControls
             returnTable.Columns.Add(invetmentBalanceColumn);
             returnTable.Columns.Add(investmentReturnColumn);
 
-            // Need and income are the year-1 figures and grow by inflation each later year; the
-            // resources at retirement are the first year's beginning balance.
+            // The yearly need (12 times the monthly need) and the income are the year-1 figures and
+            // grow by inflation each later year; the resources at retirement are the first year's
+            // beginning balance.
             decimal growth = 1;
             decimal balance = MyResources.SumAtRetirement;
             // Year 1 is at the retire age, or at the present age once past it, as YearsInRetirment counts.
@@ -200,7 +201,7 @@ namespace MyRetirementPlanControls
             for (int i = 1; i <= PlanContext.YearsInRetirment; i++)
             {
                 var row = returnTable.NewRow();
-                decimal need = MyNeed.RetirmentNeedTotal * growth;
+                decimal need = MyNeed.RetirmentNeedTotal * 12 * growth;
                 decimal income = MyIncome.RetirementIncome * growth;
                 decimal lumpSums = PlanContext.ds.RetirementLumpSums.Where(l => l.RowState != DataRowState.Deleted && l.Age == age + i - 1).Sum(l => l.Amount);
                 decimal payOut = Math.Max(0, need + lumpSums - income);

@@ -5,7 +5,7 @@ namespace MyRetirementPlanControls
         public decimal RetirementNeed { get; private set; }
         public decimal RetirementIncome { get; private set; }
         public decimal ResourcesAtRetirement { get; private set; }
-        // What the resources must pay out each year: the need less the income.
+        // What the resources must pay out each year: the yearly need (12 times the monthly need) less the income.
         public decimal YearlyPayout { get; private set; }
 
         public MySummary()
@@ -17,7 +17,7 @@ namespace MyRetirementPlanControls
             RetirementNeed = myNeed.RetirmentNeedTotal;
             RetirementIncome = myIncome.RetirementIncome;
             ResourcesAtRetirement = myResources.SumAtRetirement;
-            YearlyPayout = RetirementNeed - RetirementIncome;
+            YearlyPayout = RetirementNeed * 12 - RetirementIncome;
         }
     }
 }

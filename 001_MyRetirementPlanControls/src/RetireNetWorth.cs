@@ -89,6 +89,7 @@ namespace MyRetirementPlanControls
                 // Recalculated after Delete so the schedule no longer includes the removed asset.
                 MyPlan.MyAssets.CalculateAssetAmoritization(MyPlan.PlanContext);
                 SaveMyPlan();
+                myNewRow = null;
             }
             else
                 CancelMyPlan();

@@ -582,6 +582,7 @@ namespace MyRetirementPlanControls
                 this.myResourceRow.Delete();
                 this.MyPlan.MyResources.CalculateResourceSumAtRetirement(this.MyPlan.PlanContext);
                 this.SaveMyPlan();
+                this.myResourceRow = null;
                 return;
             }
             // With no row to delete, Delete acts as cancel and rejects pending resource changes.

@@ -124,15 +124,15 @@ namespace MyRetirementPlanControls.Tests
         public void SummaryKeepsNeedIncomeResourcesAndPayout()
         {
             var plan = Plans.Open(60);
-            Plans.Expense(plan, 3000, false);
-            Plans.Income(plan, 1000, false);
+            Plans.Expense(plan, 2000, false);
+            Plans.Income(plan, 10000, false);
             Plans.Resource(plan, "Cash", 50000, 0, 0, 0, DateTime.Today);
             plan.SavePlanChanges();
-            // payout 3000 - 1000 = 2000
-            Assert.Equal(3000m, plan.MySummary.RetirementNeed);
-            Assert.Equal(1000m, plan.MySummary.RetirementIncome);
+            // a monthly need of 2000 is 24000 a year; payout 24000 - 10000 = 14000
+            Assert.Equal(2000m, plan.MySummary.RetirementNeed);
+            Assert.Equal(10000m, plan.MySummary.RetirementIncome);
             Assert.Equal(50000m, plan.MySummary.ResourcesAtRetirement);
-            Assert.Equal(2000m, plan.MySummary.YearlyPayout);
+            Assert.Equal(14000m, plan.MySummary.YearlyPayout);
         }
 
         [Fact]
@@ -140,17 +140,18 @@ namespace MyRetirementPlanControls.Tests
         {
             var plan = Plans.Open(60, 62, 0.10);
             plan.PlanContext.MyDetailRow.InvestmentReturn = 0.10;
-            Plans.Expense(plan, 3000, false);
-            Plans.Income(plan, 1000, false);
-            Plans.Resource(plan, "Cash", 50000, 0, 0, 0, DateTime.Today);
+            Plans.Expense(plan, 1000, false);
+            Plans.Income(plan, 2000, false);
+            Plans.Resource(plan, "Cash", 200000, 0, 0, 0, DateTime.Today);
             Plans.LumpSum(plan, 5000, 63);
             plan.SavePlanChanges();
             var schedule = plan.CreateRetirementPaymentSchedule();
-            // 62 to 100: 38 years. Year 1: payout 3000 - 1000 = 2000, return 10% of 50000 = 5000, 50000 + 5000 - 2000 = 53000.
-            // Year 2 (age 63): need 3300, income 1100, payout 3300 + 5000 - 1100 = 7200, return 5300, 53000 + 5300 - 7200 = 51100.
+            // 62 to 100: 38 years. Year 1: need 12 * 1000 = 12000, payout 12000 - 2000 = 10000, return 10% of 200000 = 20000,
+            // 200000 + 20000 - 10000 = 210000. Year 2 (age 63): need 13200, income 2200, payout 13200 + 5000 - 2200 = 16000,
+            // return 21000, 210000 + 21000 - 16000 = 215000.
             Assert.Equal(38, schedule.Rows.Count);
-            Assert.Equal(new object[] { 1, 3000m, 0m, 1000m, 2000m, 50000m, 53000m, 5000m }, schedule.Rows[0].ItemArray);
-            Assert.Equal(new object[] { 2, 3300m, 5000m, 1100m, 7200m, 53000m, 51100m, 5300m }, schedule.Rows[1].ItemArray);
+            Assert.Equal(new object[] { 1, 12000m, 0m, 2000m, 10000m, 200000m, 210000m, 20000m }, schedule.Rows[0].ItemArray);
+            Assert.Equal(new object[] { 2, 13200m, 5000m, 2200m, 16000m, 210000m, 215000m, 21000m }, schedule.Rows[1].ItemArray);
         }
     }
 }

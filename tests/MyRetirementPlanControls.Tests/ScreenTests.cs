@@ -127,6 +127,15 @@ namespace MyRetirementPlanControls.Tests
 
                 Press(screen, "btnDeleteAsset");
                 Assert.Equal(0, Plans.Reopen(plan).PlanContext.ds.MyRetirementNetAssets.Count);
+
+                // after a Delete the next Add makes a new row
+                Type(screen, "txtAssetName", "Garage");
+                Type(screen, "txtAmount", "20000");
+                Press(screen, "btnAddAsset");
+                assets = Plans.Reopen(plan).PlanContext.ds.MyRetirementNetAssets;
+                Assert.Equal(1, assets.Count);
+                Assert.Equal("Garage", assets[0].Item);
+                Assert.Equal(20000m, assets[0].Amount);
             }
         }
 
@@ -211,6 +220,18 @@ namespace MyRetirementPlanControls.Tests
                 Assert.Equal(3, row.ResourceTypeId);
                 Assert.Equal(0, row.EmployerMatchesContributionPecent);
                 Assert.Equal(0m, row.EmployerAnnualMatchMax);
+
+                // Delete, then the next Add makes a new row
+                Press(screen, "btnDelete");
+                Assert.Equal(0, Plans.Reopen(plan).PlanContext.ds.MyRetirementResource.Count);
+                types.SelectedIndex = 0;
+                Type(screen, "txtItem", "Bonds");
+                Type(screen, "txtAmount", "5000");
+                Press(screen, "btnAddNew");
+                var resources = Plans.Reopen(plan).PlanContext.ds.MyRetirementResource;
+                Assert.Equal(1, resources.Count);
+                Assert.Equal("Bonds", resources[0].ItemName);
+                Assert.Equal(5000m, resources[0].AmoutBalance);
             }
 
             // an edit of the saved row through the bound boxes is rejected by Cancel
@@ -218,13 +239,13 @@ namespace MyRetirementPlanControls.Tests
             screen = new RetireOtherResources { myResourceRow = saved };
             using (Host(screen, plan))
             {
-                Assert.Equal("Work 401k", Find<TextBox>(screen, "txtItem").Text);
+                Assert.Equal("Bonds", Find<TextBox>(screen, "txtItem").Text);
                 Type(screen, "txtItem", "Old job");
                 Find<Control>(screen, "txtAmount").Focus();
                 Assert.Equal("Old job", saved.ItemName);
                 Assert.True(screen.CancelMyPlan());
-                Assert.Equal("Work 401k", saved.ItemName);
-                Assert.Equal("Work 401k", Plans.Reopen(plan).PlanContext.ds.MyRetirementResource[0].ItemName);
+                Assert.Equal("Bonds", saved.ItemName);
+                Assert.Equal("Bonds", Plans.Reopen(plan).PlanContext.ds.MyRetirementResource[0].ItemName);
             }
         }
 

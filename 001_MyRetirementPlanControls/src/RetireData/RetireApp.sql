@@ -76,13 +76,3 @@ CREATE TABLE ResoursePension (
     SalaryPercent DOUBLE,
     InflationAdjustment DOUBLE
 );
-CREATE TABLE ResourceType (
-    ResourceTypeId INTEGER PRIMARY KEY AUTOINCREMENT,
-    ResourceName TEXT
-);
-CREATE TABLE StoredQueries (QueryName TEXT PRIMARY KEY, QueryText TEXT NOT NULL);
--- The resource types that RetireOtherResources offers.
-INSERT INTO ResourceType (ResourceTypeId, ResourceName) VALUES (1, 'Savings/Bond/CD');
-INSERT INTO ResourceType (ResourceTypeId, ResourceName) VALUES (2, '401k');
-INSERT INTO ResourceType (ResourceTypeId, ResourceName) VALUES (3, 'Roth IRA');
-INSERT INTO ResourceType (ResourceTypeId, ResourceName) VALUES (4, 'Traditional IRA');
