@@ -196,7 +196,8 @@ namespace OptionsDataAccess
         }
 
         /// <summary>
-        /// Open positions are valued at the current price; closed ones at the exit price. Options use 100 shares per contract, so 2 contracts at 1.50 are worth 300.
+        /// Open positions are valued at the current price; closed ones at the exit price. Options use
+        /// 100 shares per contract, so 2 contracts at 1.50 are worth 300.
         /// </summary>
         public decimal MarketValue
         {

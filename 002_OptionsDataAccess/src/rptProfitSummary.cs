@@ -76,8 +76,9 @@ namespace OptionsDataAccess
                     thisrptRow.AccountId = thisTradeSpread.AccountId;
                     // FindByAccountId returns null for an account that is not in tblAccount, and
                     // reading AccountName then throws.
-                    thisrptRow.AccountName = _reportDataSet.tblAccount.FindByAccountId(thisTradeSpread.AccountId).AccountName;
-                    thisrptRow.AccountTypeId = _reportDataSet.tblAccount.FindByAccountId(thisTradeSpread.AccountId).AccountTypeId;
+                    OptionsAppDataSet.tblAccountRow thisAccount = _reportDataSet.tblAccount.FindByAccountId(thisTradeSpread.AccountId);
+                    thisrptRow.AccountName = thisAccount.AccountName;
+                    thisrptRow.AccountTypeId = thisAccount.AccountTypeId;
                     thisrptRow.Commission = thisPosition.Commission + thisPosition.ExitCommission;
                     thisrptRow.CurrentPrice = thisPosition.CurrentPrice;
                     thisrptRow.DebitTrade = OptionTypes.IsDebitPosition((PositionTypId)thisPosition.PositionTypeId);
