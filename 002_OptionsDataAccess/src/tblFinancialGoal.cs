@@ -126,7 +126,7 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblfinancialGoalData);
                     this.tblfinancialGoalData.AcceptChanges();
                 }

@@ -136,9 +136,15 @@ namespace OptionsDataAccess
         {
 
             System.Threading.Monitor.Enter(lockObject);
-            this.tblaccount.Rows.Add(dr);
-            Update();
-            System.Threading.Monitor.Exit(lockObject);
+            try
+            {
+                this.tblaccount.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(lockObject);
+            }
         }
         /// <summary>
         /// Updates the dataset with any additions or deletions that happened to the tblaccount
@@ -149,8 +155,9 @@ namespace OptionsDataAccess
 
             try
             {
-                //Only Accept changes after the update, because of SQL Problems
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, so the retry below does
+                // not send it again.
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }
@@ -169,7 +176,10 @@ namespace OptionsDataAccess
                 adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }
-            System.Threading.Monitor.Exit(lockObject);
+            finally
+            {
+                System.Threading.Monitor.Exit(lockObject);
+            }
            
         }
 

@@ -105,11 +105,17 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             // Monitor can be entered again by the same thread, so the nested Update call does not
-            // deadlock. An exception here leaves the lock held.
+            // deadlock.
             Monitor.Enter(lockObject);
-            tblaccount.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblaccount.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -117,9 +123,9 @@ namespace OptionsDataAccess
             Monitor.Enter(lockObject);
             try
             {
-                // Changes are kept until the whole batch is sent, so the RowUpdated handler can
-                // still write the new key into each inserted row before AcceptChanges runs.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, after the RowUpdated
+                // handler has written its new key, so the retry below does not send it again.
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
             }
@@ -133,7 +139,10 @@ namespace OptionsDataAccess
                 adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
             }           
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public decimal GetPrimaryCommission()

@@ -107,11 +107,15 @@ namespace OptionsDataAccess
         public void Add( DataRow dr )
         {
             Monitor.Enter(lockObject);
-
-            tblaccount.Rows.Add(dr);
-            Update();
-
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblaccount.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
 		public void Update(){
@@ -119,8 +123,9 @@ namespace OptionsDataAccess
 
             try
             {
-                // Changes stay pending through the update and are accepted in one step afterwards.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, so the retry below does
+                // not send it again.
+                adapter.AcceptChangesDuringUpdate = true;
 
                 adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
@@ -138,8 +143,11 @@ namespace OptionsDataAccess
                 adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
             }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
 
-            Monitor.Exit(lockObject);
 		}
 
         /// <summary>

@@ -86,9 +86,15 @@ namespace OptionsDataAccess
             // Monitor locks are reentrant, so Update taking the same lock again from here does not
             // block.
             Monitor.Enter(lockObject);
-            tbljournalSort.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbljournalSort.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
@@ -96,9 +102,9 @@ namespace OptionsDataAccess
 
             try
             {
-                // Rows keep their Added, Modified or Deleted state through the save and are
-                // committed by AcceptChanges only after Update returns.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, so the retry below does
+                // not send it again.
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tbljournalSort);
                 tbljournalSort.AcceptChanges();
             }
@@ -119,7 +125,10 @@ namespace OptionsDataAccess
 
                 tbljournalSort.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
 
     }
         

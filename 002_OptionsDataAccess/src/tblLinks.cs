@@ -79,11 +79,17 @@ namespace OptionsDataAccess
        public void Add(System.Data.DataRow dr)
        {
            Monitor.Enter(lockObject);
-           // Update enters lockObject again; Monitor is reentrant, so the nested entry from this
-           // thread does not block.
-           tbllinks.Rows.Add(dr);
-           Update();
-           Monitor.Exit(lockObject);
+           try
+           {
+               // Update enters lockObject again; Monitor is reentrant, so the nested entry from this
+               // thread does not block.
+               tbllinks.Rows.Add(dr);
+               Update();
+           }
+           finally
+           {
+               Monitor.Exit(lockObject);
+           }
        }
 
 
@@ -94,7 +100,7 @@ namespace OptionsDataAccess
            //Save changes to the database
            try
            {
-               adapter.AcceptChangesDuringUpdate = false;
+               adapter.AcceptChangesDuringUpdate = true;
                adapter.Update(tbllinks);
                tbllinks.AcceptChanges();
            }
@@ -110,7 +116,10 @@ namespace OptionsDataAccess
                adapter.Update(tbllinks);
                tbllinks.AcceptChanges();
            }
-           Monitor.Exit(lockObject);
+           finally
+           {
+               Monitor.Exit(lockObject);
+           }
        }
    }
 }

@@ -98,9 +98,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tblOptionSymbols.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblOptionSymbols.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         /// <summary>
         /// With AcceptChangesDuringUpdate off, row states stay pending until the explicit
@@ -119,11 +125,16 @@ namespace OptionsDataAccess
             {
                 // On a concurrency conflict the pending changes are dropped locally so the same
                 // rows are not retried on every later Update; any other exception leaves them
-                // pending and is not rethrown.
+                // pending and reaches the caller.
                 if (e.GetType() == typeof(DBConcurrencyException))
                     tblOptionSymbols.AcceptChanges();
+                else
+                    throw;
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         /// <summary>
         /// One DataView is reused across calls and only its filter changes. tickerId is pasted into

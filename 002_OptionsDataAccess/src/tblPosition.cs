@@ -125,9 +125,15 @@ namespace OptionsDataAccess
        public void Add(System.Data.DataRow dr)
        {
            Monitor.Enter(lockObject);
-           tblposition.Rows.Add(dr);
-           Update();
-           Monitor.Exit(lockObject);
+           try
+           {
+               tblposition.Rows.Add(dr);
+               Update();
+           }
+           finally
+           {
+               Monitor.Exit(lockObject);
+           }
        }
 
 
@@ -139,10 +145,9 @@ namespace OptionsDataAccess
            //Save changes to the database
            try
            {
-               // Rows keep their Added, Modified or Deleted state through Update; the
-               // AcceptChanges that follows commits them together, including the PositionId values
-               // just assigned.
-               adapter.AcceptChangesDuringUpdate = false;
+               // Each row is accepted as soon as its own command succeeds, after adapter_RowUpdated
+               // has set its PositionId, so the retry below does not send it again.
+               adapter.AcceptChangesDuringUpdate = true;
                adapter.Update(tblposition);
                tblposition.AcceptChanges();
            }

@@ -128,9 +128,9 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    // With this false, rows keep their Added or Modified state during the update.
-                    // They are accepted only by the explicit AcceptChanges that follows.
-                    adapter.AcceptChangesDuringUpdate = false;
+                    // With this true, each row is accepted as soon as its own command succeeds, so
+                    // the retry below does not send it again.
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblreportType);
                      tblreportType.AcceptChanges();
                 }

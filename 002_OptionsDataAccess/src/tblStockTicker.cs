@@ -143,13 +143,13 @@ namespace OptionsDataAccess
 
         public void Update()
         {
-            // The catch sits outside the lock, so the retry after dropping conflicting rows runs
-            // without the lock held.
+            // The catch sits outside the lock, so it takes the lock again for the retry after
+            // dropping conflicting rows.
             try
             {
                 lock (lockObject)
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     if (tblstockticker != null)
                     {
                         adapter.Update(tblstockticker);
@@ -160,13 +160,16 @@ namespace OptionsDataAccess
 
             catch (DBConcurrencyException)
             {
-                DataRow[] dr = tblstockticker.GetErrors();
-                foreach (DataRow r in dr)
+                lock (lockObject)
                 {
-                    tblstockticker.Rows.Remove(r);
+                    DataRow[] dr = tblstockticker.GetErrors();
+                    foreach (DataRow r in dr)
+                    {
+                        tblstockticker.Rows.Remove(r);
+                    }
+                    adapter.Update(tblstockticker);
+                    tblstockticker.AcceptChanges();
                 }
-                adapter.Update(tblstockticker);
-                tblstockticker.AcceptChanges();
             }
         }
     }

@@ -63,11 +63,15 @@ namespace OptionsDataAccess
         public void Add( DataRow dr )
         {
             Monitor.Enter(lockObject);
-
-            tblstockTickerNotes.Rows.Add(dr);
-            Update();
-
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblstockTickerNotes.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -92,8 +96,11 @@ namespace OptionsDataAccess
                 adapter.Update(tblstockTickerNotes);
                 tblstockTickerNotes.AcceptChanges();
             }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
 
-            Monitor.Exit(lockObject);
         }
     }
 }

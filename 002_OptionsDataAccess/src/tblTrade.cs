@@ -198,9 +198,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tbltrade.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbltrade.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         /// <summary>

@@ -105,9 +105,9 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    // Rows are not accepted one by one while the adapter works. The whole table is
-                    // accepted once, after Update returns.
-                    adapter.AcceptChangesDuringUpdate = false;
+                    // Each row is accepted as soon as its own command succeeds, so the retry below
+                    // does not send it again.
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tbltradePlan);
                     tbltradePlan.AcceptChanges();
                 }

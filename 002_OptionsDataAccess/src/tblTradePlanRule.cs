@@ -80,17 +80,24 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tbltradePlanRule.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbltradePlanRule.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
             Monitor.Enter(lockObject);
             try
             {
-                // Rows stay pending until the AcceptChanges after the whole batch.
-                this.adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, so the retry below does
+                // not send it again.
+                this.adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tbltradePlanRule);
                 tbltradePlanRule.AcceptChanges();
             }
@@ -106,7 +113,10 @@ namespace OptionsDataAccess
                 adapter.Update(tbltradePlanRule);
                 tbltradePlanRule.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
     }
 }

@@ -89,17 +89,24 @@ namespace OptionsDataAccess
         {
             // Monitor is reentrant, so the nested Enter in Update does not block this thread.
             Monitor.Enter(lockObject);
-            tbltradePlanRuleTrade.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbltradePlanRuleTrade.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
             Monitor.Enter(lockObject);
             try
             {
-                // Rows stay pending until the AcceptChanges after the whole batch.
-                this.adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as its own command succeeds, so the retry below does
+                // not send it again.
+                this.adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tbltradePlanRuleTrade);
                 tbltradePlanRuleTrade.AcceptChanges();
             }
@@ -115,7 +122,10 @@ namespace OptionsDataAccess
                 adapter.Update(tbltradePlanRuleTrade);
                 tbltradePlanRuleTrade.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
     }
 }

@@ -71,12 +71,17 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             // The lock is taken again inside Update on the same thread, which Monitor allows
-            // because it is reentrant. Without a try/finally, an exception in Update leaves this
-            // lock held.
+            // because it is reentrant.
             Monitor.Enter(lockObject);
-            tbltradePlanTrade.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbltradePlanTrade.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -85,7 +90,7 @@ namespace OptionsDataAccess
             try
             {
                 // if this is not set, Rows_Updated function at bottom is never called.
-                adapter.AcceptChangesDuringUpdate = false;
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tbltradePlanTrade);
                 tbltradePlanTrade.AcceptChanges();
             }
@@ -101,8 +106,11 @@ namespace OptionsDataAccess
                 adapter.Update(tbltradePlanTrade);
                 tbltradePlanTrade.AcceptChanges();
             }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
 
-            Monitor.Exit(lockObject);
 
         }
     }

@@ -96,22 +96,27 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tblwatch.Rows.Add(dr);
+            try
+            {
+                tblwatch.Rows.Add(dr);
 
-            Update();
-
-            Monitor.Exit(lockObject);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         /// <summary>
-        /// Sends all pending changes. AcceptChanges runs once, after every row is sent, so rows
-        /// keep their Added, Modified or Deleted state during the whole pass.
+        /// Sends all pending changes. Each row is accepted as soon as its own command succeeds, so
+        /// the retry after a concurrency failure does not send it again.
         /// </summary>
         public void Update()
         {
             try
             {
-                adapter.AcceptChangesDuringUpdate = false;
+                adapter.AcceptChangesDuringUpdate = true;
                 _ = adapter.Update(tblwatch);
                 tblwatch.AcceptChanges();
             }

@@ -1,3 +1,4 @@
+using System.Data;
 using System.Linq;
 using Xunit;
 
@@ -36,6 +37,11 @@ namespace OptionsDataAccess.Tests
             Assert.Equal("Paper", reloaded.tblaccount.FindByAccountId(2).AccountBroker);
             Assert.Equal(7.95m, reloaded.tblaccount.FindByAccountId(3).DefaultCommission);
             Assert.Equal("IRA", reloaded.tblaccount.DefaultView[0]["AccountName"]);   // sorted by OrderNum
+
+            void Account(DataRow r, int i) { r["AccountName"] = "IRA " + i; r["AccountTypeId"] = (int)AccountType.Roth; r["AccountIsActive"] = true; r["OrderNum"] = i; }
+            SaveRules.Check(c => new tblImportDataAudit(c), t => t.tblaccount, (t, r) => t.Add(r), t => t.Update(), Account);
+            SaveRules.Check(c => new tblImportExportData(c), t => t.tblaccount, (t, r) => t.Add(r), t => t.Update(), Account);
+            SaveRules.Check(c => new tblImportExportDataFile(c), t => t.tblaccount, (t, r) => t.Add(r), t => t.Update(), Account);
         }
     }
 }

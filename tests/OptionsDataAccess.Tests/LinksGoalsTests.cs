@@ -37,6 +37,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(new[] { "Charts", "News" }, reloaded.Select(r => (string)r["LinkName"]));
             Assert.Equal("http://news.example/markets", reloaded[1]["LinkValue"]);
             Assert.Equal(news["LinkId"], reloaded[1]["LinkId"]);
+            SaveRules.Check(c => new tblLinks(c), t => t.tbllinks, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["LinkName"] = "Link " + i; r["OrderId"] = i; });
         }
 
         [Fact]
@@ -75,6 +77,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(true, view[0]["GoalReached"]);
             Assert.Equal(2, view[1]["GoalPriority"]);
             Assert.Equal(car["FinancialGoalId"], view[0]["FinancialGoalId"]);
+            SaveRules.Check(c => new tblFinancialGoal(c), t => t.tblfinancialGoalData, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["FinancialGoalDesc"] = "Goal " + i; r["GoalPriority"] = 1; r["GoalReached"] = false; r["GoalTargetDate"] = today.AddDays(i); });
         }
     }
 }

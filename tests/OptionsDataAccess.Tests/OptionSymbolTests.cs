@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace OptionsDataAccess.Tests
@@ -57,6 +59,13 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(5.74, (double)(decimal)put["TheoValue"], 2);
             Assert.Equal(-0.6833, (double)put["Delta"], 4);
             Assert.Equal(0.0890, (double)put["Vega"], 4);
+
+            // A symbol another user saved meanwhile: the database's error reaches the caller, and once the
+            // row is dropped another thread can still add
+            Add(reloaded, "QQQFI", 1, 6, 2030, 45);
+            Assert.ThrowsAny<DbException>(() => Add(symbols, "QQQFI", 1, 6, 2030, 45));
+            symbols.tblOptionSymbols.Rows.Remove(symbols.tblOptionSymbols.Rows.Find("QQQFI"));
+            Assert.True(Task.Run(() => Add(symbols, "QQQFK", 1, 6, 2030, 55)).Wait(10000), "the lock is still held");
         }
 
         [Fact]

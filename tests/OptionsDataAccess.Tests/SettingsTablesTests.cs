@@ -60,6 +60,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(new[] { "Profit", "EnterDate" }, reloaded.Select(r => (string)r["ColumnName"]));
             Assert.Equal("DESC", reloaded[0]["SortDirection"]);
             Assert.Equal(profit["JournalSortId"], reloaded[0]["JournalSortId"]);
+            SaveRules.Check(c => new tblJournalSort(c), t => t.tbljournalSort, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["ColumnDesc"] = "Profit"; r["ColumnName"] = "Profit" + i; r["SortDirection"] = "ASC"; });
         }
 
         [Fact]
@@ -82,6 +84,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(new[] { "Profit Summary", "Stocks" }, Column(reloaded.DefaultView, "ReportName"));
             Assert.Equal("rptProfitSummary.rdlc", reloaded.DefaultView[0]["ReportFile"]);
             Assert.Equal(profit["ReportId"], reloaded.DefaultView[0]["ReportId"]);
+            SaveRules.Check(c => new tblReportType(c), t => t.tblreportType, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["ReportName"] = "Report " + i; r["OrderNum"] = i; });
         }
     }
 }

@@ -46,6 +46,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(28.75m, row["Open"]);
             Assert.Equal("earnings soon", row["CurrentNote"]);
             Assert.Equal(true, row["IsWatched"]);
+            SaveRules.Check(c => new tblStockTicker(c), t => t.tblstockticker, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TickerId"] = "T" + i; r["StockName"] = "T Corp"; });
         }
 
         [Fact]
@@ -78,6 +80,8 @@ namespace OptionsDataAccess.Tests
             var reloaded = new tblStockTickerNotes(TestDatabase.Reopen(con), "MSFT").tblstockTickerNotes;
             Assert.Equal(new object[] { "new", "older" }, reloaded.Rows.Cast<DataRow>().Select(r => r["NoteText"]));
             Assert.Equal(new object[] { "new", "older" }, reloaded.DefaultView.Cast<DataRowView>().Select(v => v["NoteText"]));
+            SaveRules.Check(c => new tblStockTickerNotes(c, "MSFT"), t => t.tblstockTickerNotes, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TickerId"] = "MSFT"; r["NoteDate"] = new DateTime(2008, 1, i + 1); r["NoteText"] = "note"; });
         }
     }
 }

@@ -68,6 +68,15 @@ namespace OptionsDataAccess.Tests
             var ruleTradeView = new tblTradePlanRuleTrade(again).tbltradePlanRuleTrade.DefaultView;
             Assert.Equal(new object[] { "Set a stop", "Enter on a pullback to the 20 day average" }, Column(ruleTradeView, "TradePlanRuleDesc"));
             Assert.Equal(new object[] { true, false }, Column(ruleTradeView, "TradePlanRuleCompleted"));
+
+            SaveRules.Check(c => new tblTradePlan(c), t => t.tbltradePlan, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TradePlanDesc"] = "Plan " + i; r["TradePlanPriority"] = i; r["TradePlanActive"] = true; });
+            SaveRules.Check(c => new tblTradePlanRule(c), t => t.tbltradePlanRule, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TradePlanRuleDesc"] = "Rule " + i; r["TradePlanRuleOrder"] = i; r["TradePlanId"] = 1; });
+            SaveRules.Check(c => new tblTradePlanTrade(c), t => t.tbltradePlanTrade, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TradeId"] = i; r["TradePlanId"] = 1; r["TradePlanCompleted"] = false; });
+            SaveRules.Check(c => new tblTradePlanRuleTrade(c), t => t.tbltradePlanRuleTrade, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TradePlanRuleId"] = i; r["TradePlanTradeId"] = 1; r["TradePlanRuleCompleted"] = false; });
         }
     }
 }

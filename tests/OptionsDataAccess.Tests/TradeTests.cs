@@ -50,6 +50,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(new DateTime(2008, 4, 18), row.ExitDate);
             Assert.Equal("breakout", row.ReasonForTrade);
             Assert.Equal("QQQ", reloaded.JournalView[0]["TickerId"]);
+            SaveRules.Check(c => new tblTrade(c), t => t.tbltrade, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TickerId"] = "QQQ"; r["AccountId"] = 1; r["EnterDate"] = new DateTime(2008, 3, i + 1); });
         }
 
         [Fact]
@@ -93,6 +95,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(2.10m, row.OpenPrice);
             Assert.Equal(3.40m, row.ExitPrice);
             Assert.Equal(new DateTime(2008, 4, 1), row.ExitDate);
+            SaveRules.Check(c => new tblPosition(c), t => t.tblposition, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["TradeId"] = 7; r["Symbol"] = "QQQ"; r["Quantity"] = i + 1; });
         }
     }
 }

@@ -38,6 +38,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(5, reloaded.Single(r => r.WatchId == banks.WatchId).OrderNum);
             Assert.True(reloaded[0].AnalyzeCompairSP);
             Assert.Equal(new DateTime(2008, 1, 2), reloaded[0].AnalyzeStart);
+            SaveRules.Check(c => new tblWatch(c), t => t.tblwatch, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["WatchName"] = "W" + i; r["AnalyzeCompairSP"] = true; });
         }
 
         [Fact]
@@ -87,6 +89,8 @@ namespace OptionsDataAccess.Tests
             Assert.Equal("Microsoft", target["StockName"]);
             Assert.Equal(28.50m, target["Price"]);
             Assert.Equal(true, target["IsWatched"]);
+            SaveRules.Check(c => new tblWatchStock(c), t => t.tblwatchStock, (t, r) => t.Add(r), t => t.Update(),
+                (r, i) => { r["WatchId"] = 1; r["TickerId"] = "T" + i; r["Selected"] = false; });
         }
     }
 }
