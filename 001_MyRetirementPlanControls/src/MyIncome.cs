@@ -61,6 +61,9 @@ namespace MyRetirementPlanControls
             RetirementIncome = RetirementIncome + (planContext.MyDetailRow.Salary * ((decimal)(double)PensionResource.SalaryPercent / 100));
             foreach (RetireDataSet.RetirementIncomeRow drv in planContext.ds.RetirementIncome)
             {
+                // Rows deleted but not yet saved cannot be read, so they are skipped.
+                if (drv.RowState == System.Data.DataRowState.Deleted)
+                    continue;
                 // Only sources flagged for inflation are grown to the retirement year; the others
                 // count at their current amount.
                 if (drv.Inflation)

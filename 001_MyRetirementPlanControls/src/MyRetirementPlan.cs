@@ -51,6 +51,7 @@ namespace MyRetirementPlanControls
         {
             PlanContext planContext = new PlanContext(con, new RetireDataSet());
             var _MyRetirementPlan = new MyRetirementPlan(planContext);
+            _MyRetirementPlan.Settings = settingsRetirement;
             // GetPlan must run first: GetDetails and the sub components rely on MyCurrentPlan
             // being set and the plan table being filled.
             _MyRetirementPlan.GetPlan();

@@ -66,7 +66,7 @@ namespace MyRetirementPlanControls
         {
             get
             {
-                return MyDetailRow.InvestmentReturn * MyDetailRow.TaxRateRetired;
+                return MyDetailRow.InvestmentReturn * (1 - MyDetailRow.TaxRateRetired);
             }
         }
         public int Age

@@ -518,6 +518,7 @@ namespace MyRetirementPlanControls {
             if (string.IsNullOrEmpty(lstExpenseDesc.Text)) {
                 errorProvider1.SetError(lstExpenseDesc, "Invalid Description");
             }else {
+                errorProvider1.SetError(lstExpenseDesc, "");
                 RetireDataSet.RetirementExpenseRow Row = MyPlan.PlanContext.ds.RetirementExpense.NewRetirementExpenseRow();
                 Row.MyPlanId = MyPlan.PlanContext.MyDetailRow.MyPlanId;
                 Row.Description = lstExpenseDesc.Text.Trim();
@@ -557,6 +558,7 @@ namespace MyRetirementPlanControls {
             if (string.IsNullOrEmpty(lstLumpSumDesc.Text)) {
                 errorProvider1.SetError(lstLumpSumDesc, "Invalid Description");
             } else {
+                errorProvider1.SetError(lstLumpSumDesc, "");
                 RetireDataSet.RetirementLumpSumsRow Row = MyPlan.PlanContext.ds.RetirementLumpSums.NewRetirementLumpSumsRow();
                 Row.MyPlanId = MyPlan.PlanContext.MyDetailRow.MyPlanId;
                 Row.Description = lstLumpSumDesc.Text.Trim();

@@ -510,8 +510,7 @@ namespace MyRetirementPlanControls
             // anything was saved.
             if (this.Validate())
             {
-                base.SaveMyPlan();
-                return true;
+                return base.SaveMyPlan();
             }
             return false;
         }
@@ -548,9 +547,8 @@ namespace MyRetirementPlanControls
             myResourceRow.ItemName = this.txtItem.Text;
             myResourceRow.ResourceTypeId = Convert.ToInt32(this.lstResourcesAvailable.SelectedValue);
             myResourceRow.AmoutBalance = Convert.ToDecimal(this.txtAmount.Value);
-            // The balance date is always stamped with today's date; the date picker value is not
-            // read here.
-            myResourceRow.AmountBalanceDate = DateTime.Now.Date;
+            // The balance date is the day chosen in the date picker.
+            myResourceRow.AmountBalanceDate = this.txtDate.Value.Date;
             myResourceRow.AnnualContributionIncrease = Convert.ToDecimal(this.txtContributionGrowth.Value);
             myResourceRow.TotalMonthlyContribution = Convert.ToDecimal(this.txtContribution.Value);
             myResourceRow.ExpectAnnualReturn = Convert.ToDouble(this.txtPercent.Value);

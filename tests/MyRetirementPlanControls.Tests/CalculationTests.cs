@@ -33,6 +33,11 @@ namespace MyRetirementPlanControls.Tests
             // 1000 * 1.1^2 = 1210; 10% of 50000 = 5000; 100 * 1.1^2 = 121; 1210 + 5000 + 121 = 6331
             plan.MyIncome.CalculateRetirementIncome(plan.PlanContext);
             Assert.Equal(6331m, Math.Round(plan.MyIncome.RetirementIncome, 2));
+            // a saved income row deleted before the next save counts no more
+            plan.SavePlanChanges();
+            plan.PlanContext.ds.RetirementIncome[0].Delete();
+            plan.MyIncome.CalculateRetirementIncome(plan.PlanContext);
+            Assert.Equal(6210m, Math.Round(plan.MyIncome.RetirementIncome, 2));
         }
 
         [Fact]

@@ -35,6 +35,7 @@ namespace MyRetirementPlanControls.Tests
             Assert.Equal(38, context.YearsInRetirment);
             Assert.Equal(DateTime.Today.Year + 22, context.RetireDate.Value.Year);
             Assert.Equal(DateTime.Today.Year + 60, context.DeathDate.Year);
+            Assert.Equal(0.072, context.NetInvestmentRate, 9);   // 10% return less 28% tax
 
             // past the retire age: none to go, the years left to 100 in retirement
             context.MyDetailRow.BirthDate = DateTime.Today.AddYears(-70);

@@ -202,6 +202,7 @@ namespace MyRetirementPlanControls.Tests
                 Type(screen, "txtContribution", "500");
                 Type(screen, "txtEmployerMatchPercent", "50");
                 Type(screen, "txtMaxContributes", "3000");
+                Find<DateTimePicker>(screen, "txtDate").Value = new DateTime(2020, 1, 15);
                 Press(screen, "btnAddNew");
 
                 var row = Plans.Reopen(plan).PlanContext.ds.MyRetirementResource[0];
@@ -212,6 +213,7 @@ namespace MyRetirementPlanControls.Tests
                 Assert.Equal(500m, row.TotalMonthlyContribution);
                 Assert.Equal(50, row.EmployerMatchesContributionPecent);
                 Assert.Equal(3000m, row.EmployerAnnualMatchMax);
+                Assert.Equal(new DateTime(2020, 1, 15), row.AmountBalanceDate);
 
                 types.SelectedIndex = 2;   // Roth IRA: the match boxes are off and store zero
                 Assert.False(match.Enabled || max.Enabled);
