@@ -93,7 +93,8 @@ namespace OptionsDataAccess
         {
             DataView dv = null;
             // The first checks accept any DataTable, typed dataset tables included, and DataViews
-            // derived from DataView. Any other source leaves dv null and the loop below throws.
+            // derived from DataView. Any other source, such as a BindingSource or a list, leaves dv
+            // null, and the rows are then counted through the grid's binding context.
             if (grid.DataSource is DataTable)
                 dv = ((DataTable)grid.DataSource).DefaultView;
             else if (grid.DataSource.GetType().BaseType == typeof(DataView))
@@ -113,9 +114,10 @@ namespace OptionsDataAccess
                 gridDataTable.Columns.Add(gridDataColumn);
             }
 
-            // The grid is read by row index up to dv.Count, so this assumes the grid shows exactly
-            // the view's rows in the same order.
-            for (int counter = 0; counter <= dv.Count - 1; counter++)
+            // The grid is read by row index up to the source's count, so this assumes the grid shows
+            // exactly the source's rows in the same order.
+            int rowCount = dv != null ? dv.Count : grid.BindingContext[grid.DataSource, grid.DataMember].Count;
+            for (int counter = 0; counter <= rowCount - 1; counter++)
             {
                 System.Data.DataRow gridDataRow = gridDataTable.NewRow();
 
@@ -131,10 +133,11 @@ namespace OptionsDataAccess
             dv = gridDataTable.DefaultView;
             if (dv != null)
             {
-                // The stripped name is not used; the export writes to OutPutFilePath.
+                // The name, stripped of its extension, is written in the folder OutPutFilePath with
+                // ".txt" added.
                 OutPutFileName = OutPutFileName.Replace(".doc", "").Replace(".xls", "").Replace(".txt", "").Replace(".csv", "");
 
-                ExportTabFile(OutPutFilePath, dv);
+                ExportTabFile(Path.Combine(OutPutFilePath, OutPutFileName), dv);
             }
 
         }
@@ -207,14 +210,15 @@ namespace OptionsDataAccess
                 gridDataTable.Columns.Add(gridDataColumn);
             }
 
-            for (int counter = 0; counter <= dv.Count-1; counter++)
+            int rowCount = dv != null ? dv.Count : grid.BindingContext[grid.DataSource, grid.DataMember].Count;
+            for (int counter = 0; counter <= rowCount-1; counter++)
             {
                 System.Data.DataRow gridDataRow = gridDataTable.NewRow();
 
                 for (int colCounter = 0; colCounter < gridDataTable.Columns.Count; colCounter++)
                 {
-                    // Unlike the tab export, a null cell value throws here.
-                    object value = grid[colCounter, counter].Value.ToString();
+                    // As in the tab export, a null cell value is written as an empty field.
+                    object value = Convert.ToString(grid[colCounter, counter].Value);
                     gridDataRow[colCounter] = value.ToString();
                 }
                 gridDataTable.Rows.Add(gridDataRow);

@@ -53,12 +53,35 @@ namespace OptionsDataAccess.Tests
                 Application.DoEvents();
 
                 string gridFile = TempFile("grid.xls");
-                DataImportExport.ExportTabFile(gridFile, "grid.xls", grid);
+                DataImportExport.ExportTabFile(Path.GetDirectoryName(gridFile), "grid.xls", grid);   // folder and file name
                 DataImportExport.ExportCSVFile(gridFile, grid);
-                Assert.Equal("Trade Exit Date\tExitDate\t3", File.ReadAllLines(gridFile + ".txt")[2]);
+                Assert.Equal("Trade Exit Date\tExitDate\t3", File.ReadAllLines(Path.ChangeExtension(gridFile, ".txt"))[2]);
                 string[] csvLines = File.ReadAllLines(Path.ChangeExtension(gridFile, ".csv"));
                 Assert.Equal(11, csvLines.Length);
                 Assert.Equal("Return,ReturnPct,8", csvLines[7]);
+            }
+        }
+
+        [Fact]
+        public void GridsBoundThroughABindingSourceWithAnEmptyCellExport()
+        {
+            var table = new tblTradeColumns().SorttblTradeColumns;
+            using (var form = new Form())
+            {
+                var grid = new DataGridView { Dock = DockStyle.Fill };
+                form.Controls.Add(grid);
+                form.Show();
+                grid.DataSource = new BindingSource(table, null);
+                grid.Columns.Add("Note", "Note");   // an unbound column: its cells hold null
+                Application.DoEvents();
+
+                string gridFile = TempFile("grid");
+                DataImportExport.ExportTabFile(Path.GetDirectoryName(gridFile), "grid", grid);
+                DataImportExport.ExportCSVFile(gridFile, grid);
+                Assert.Equal("Trade Exit Date\tExitDate\t3\t", File.ReadAllLines(gridFile + ".txt")[2]);
+                string[] csvLines = File.ReadAllLines(gridFile + ".csv");
+                Assert.Equal(11, csvLines.Length);
+                Assert.Equal("Return,ReturnPct,8,", csvLines[7]);
             }
         }
     }
