@@ -86,7 +86,6 @@ CREATE TABLE tblOptionSymbols (
     OptionExpireDate DATETIME,
     OptionName TEXT);
 
--- EnterDate: no statement writes it; rptStockActivity filters on it, so the database sets it.
 CREATE TABLE tblStockTicker (
     TickerId TEXT PRIMARY KEY NOT NULL,
     StockName TEXT,
@@ -108,8 +107,7 @@ CREATE TABLE tblStockTicker (
     PE CURRENCY,
     HistVolatility DOUBLE,
     ImpliedVolatility DOUBLE,
-    DividentRate DOUBLE,
-    EnterDate DATETIME DEFAULT (datetime('now', 'localtime')));
+    DividentRate DOUBLE);
 
 CREATE TABLE tblStockTickerNotes (
     TickerNoteId INTEGER PRIMARY KEY AUTOINCREMENT,

@@ -31,7 +31,7 @@ namespace OptionsDataAccess
                 oleParam1.Value = endate;
                 SQLParams.Add(oleParam1);
                 
-                where += " EnterDate >= @StartDate and EnterDate <= @EndDate";
+                where += " tblStockTickerNotes.NoteDate >= @StartDate and tblStockTickerNotes.NoteDate <= @EndDate";
             }
 
             

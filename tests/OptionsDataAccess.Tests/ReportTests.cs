@@ -109,11 +109,14 @@ namespace OptionsDataAccess.Tests
             Assert.Equal("Tech", allData.Tables["rptStockActivity"].Rows[0]["WatchName"]);
             Assert.Equal(2, allData.Tables["tblStockTickerNotes"].Rows.Count);
 
-            // tickers entered in the range (this one today), with every note; the notes table only those noted in it
+            // both queries keep only the notes made in the range
             var recent = new rptStockActivity("", 0, false, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
             recent.GetReportData(con, out OptionsAppDataSet recentData);
-            Assert.Equal(2, recentData.Tables["rptStockActivity"].Rows.Count);
+            Assert.Equal(1, recentData.Tables["rptStockActivity"].Rows.Count);
             Assert.Equal(1, recentData.Tables["tblStockTickerNotes"].Rows.Count);
+            var earlier = new rptStockActivity("", 0, false, DateTime.Today.AddDays(-11), DateTime.Today.AddDays(-9));
+            earlier.GetReportData(con, out OptionsAppDataSet earlierData);
+            Assert.Equal(DateTime.Today.AddDays(-10), earlierData.Tables["rptStockActivity"].Rows.Cast<DataRow>().Single()["NoteDate"]);
             var old = new rptStockActivity("", 0, false, Jan, Dec);
             old.GetReportData(con, out OptionsAppDataSet oldData);
             Assert.Equal(0, oldData.Tables["rptStockActivity"].Rows.Count);
