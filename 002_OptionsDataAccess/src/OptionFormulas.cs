@@ -36,16 +36,16 @@ namespace OptionsDataAccess
 
         public static double CallDelta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
-            return UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend));
+            return Math.Exp(-Dividend * Time) * UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend));
         }
 
         /// <summary>
-        /// Put delta equals call delta minus one; for example, a call delta of 0.6 gives a put
-        /// delta of −0.4.
+        /// Put delta equals call delta minus e^(-D·T), so with no dividend a call delta of 0.6 gives
+        /// a put delta of −0.4.
         /// </summary>
         public static double PutDelta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
-            return (UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) - 1);
+            return Math.Exp(-Dividend * Time) * (UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) - 1);
         }
 
         public static double CallTheta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
@@ -60,7 +60,7 @@ namespace OptionsDataAccess
         /// </summary>
         public static double Gamma(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
-            return NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend) / (UnderlyingPrice * (Volatility * Math.Sqrt(Time)));
+            return Math.Exp(-Dividend * Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend) / (UnderlyingPrice * (Volatility * Math.Sqrt(Time)));
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace OptionsDataAccess
         {
             // Multiplied by .01 so the result is the price change for a one percentage point move
             // in volatility.
-            return .01 * UnderlyingPrice * Math.Sqrt(Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend);
+            return .01 * UnderlyingPrice * Math.Exp(-Dividend * Time) * Math.Sqrt(Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend);
         }
 
         public static double PutTheta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)

@@ -19,6 +19,10 @@ namespace OptionsDataAccess.Tests
             Assert.Equal(6.7332393, OptionFormulas.PutOption(S, E, T, I, V, 0.02), 1e-5);
             Assert.Equal(0.4108421, OptionFormulas.CallDelta(S, E, T, I, V, 0), 1e-6);
             Assert.Equal(-0.5891579, OptionFormulas.PutDelta(S, E, T, I, V, 0), 1e-6);
+            Assert.Equal(0.3887046, OptionFormulas.CallDelta(S, E, T, I, V, 0.02), 1e-6);    // e^(-DT) N(d1)
+            Assert.Equal(-0.6013452, OptionFormulas.PutDelta(S, E, T, I, V, 0.02), 1e-6);
+            Assert.Equal(0.0358810, OptionFormulas.Gamma(S, E, T, I, V, 0.02), 1e-6);
+            Assert.Equal(0.1345536, OptionFormulas.Vega(S, E, T, I, V, 0.02), 1e-6);
             Assert.Equal(0.0366694, OptionFormulas.Gamma(S, E, T, I, V, 0), 1e-6);
             Assert.Equal(0.1375102, OptionFormulas.Vega(S, E, T, I, V, 0), 1e-6);
             Assert.Equal(-0.0137335, OptionFormulas.CallTheta(S, E, T, I, V, 0), 1e-6);
