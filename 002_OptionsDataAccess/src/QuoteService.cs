@@ -148,9 +148,9 @@ namespace OptionsDataAccess
                 //http://download.finance.yahoo.com/d/quotes.csv?s=AA,SL,IBM&f=sl1d1t1c1ohgvj1pp2owern&e=.csv
                 // ReSharper disable StringLiteralTypo
                 string errorTracking = "";
-                // Any failure in this batch, including a rethrown parse error from the inner loop,
-                // is caught below. It raises DataConnectionFailed once, and the loop then moves on
-                // to the next batch. Rows already added from the batch stay in the list.
+                // A failed request is caught below. It raises DataConnectionFailed once, and the loop
+                // then moves on to the next batch. A line that fails to parse raises it from the
+                // inner catch, and the next line is still read.
                 try
                 {                                       
                     //first lets suck down all our quotes for our stocks we are trading.
@@ -181,16 +181,17 @@ namespace OptionsDataAccess
                             // next line.
                             if (substrings.Length < 17)
                                 continue;
-                            // The price has no try/catch. A bad price makes the outer catch throw,
-                            // which abandons the rest of this batch.
-                            quoteData.price = Math.Round(Convert.ToDecimal(substrings[1].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                            // The price has no try/catch of its own. A bad price skips this line
+                            // through the catch below. The feed writes numbers and dates in the
+                            // invariant form (203.77, 5/17/2013), whatever the user's culture.
+                            quoteData.price = Math.Round(Convert.ToDecimal(substrings[1].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                             try
                             {
                                 // The date and time fields are joined, with a space inserted
                                 // before am/pm so the combined text parses. An empty or N/A date
                                 // falls back to the local current time.
                                 if (substrings[2] != null && substrings[2] != "" && substrings[2].IndexOf("N/A") < 0)
-                                    quoteData.date = Convert.ToDateTime(Convert.ToDateTime(substrings[2].Replace("\"", "") + " " + substrings[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), CultureInfo.CurrentUICulture), CultureInfo.CurrentCulture);
+                                    quoteData.date = Convert.ToDateTime(Convert.ToDateTime(substrings[2].Replace("\"", "") + " " + substrings[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), CultureInfo.InvariantCulture), CultureInfo.CurrentCulture);
                                 else
                                     quoteData.date = DateTime.Now;
                             }
@@ -202,7 +203,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[4] != null && substrings[4] != "" && substrings[4].IndexOf("N/A") < 0)
-                                    quoteData.change = Math.Round(Convert.ToDecimal(substrings[4].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.change = Math.Round(Convert.ToDecimal(substrings[4].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.change = Convert.ToDecimal(0);
                             }
@@ -214,7 +215,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[5] != null && substrings[5] != "" && substrings[5].IndexOf("N/A") < 0)
-                                    quoteData.open = Math.Round(Convert.ToDecimal(substrings[5].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.open = Math.Round(Convert.ToDecimal(substrings[5].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.open = new Decimal(0);
                             }
@@ -226,7 +227,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[6] != null && substrings[6] != "" && substrings[6].IndexOf("N/A") < 0)
-                                    quoteData.high = Math.Round(Convert.ToDecimal(substrings[6].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.high = Math.Round(Convert.ToDecimal(substrings[6].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.high = new Decimal(0);
                             }
@@ -238,7 +239,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[7] != null && substrings[7] != "" && substrings[7].IndexOf("N/A") < 0)
-                                    quoteData.low = Math.Round(Convert.ToDecimal(substrings[7].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.low = Math.Round(Convert.ToDecimal(substrings[7].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.low = new Decimal(0);
                             }
@@ -251,7 +252,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[8] != null && substrings[8] != "" && substrings[8].IndexOf("N/A") < 0)
-                                    quoteData.volume = Convert.ToDecimal(substrings[8].Replace("\"", ""), CultureInfo.CurrentUICulture);
+                                    quoteData.volume = Convert.ToDecimal(substrings[8].Replace("\"", ""), CultureInfo.InvariantCulture);
                                 else
                                     quoteData.volume = new Decimal(0);
                             }
@@ -269,7 +270,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[10] != null && substrings[10] != "" && substrings[10].IndexOf("N/A") < 0)
-                                    quoteData.PrevClose = Math.Round(Convert.ToDecimal(substrings[10].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.PrevClose = Math.Round(Convert.ToDecimal(substrings[10].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.PrevClose = new Decimal(0);
                             }
@@ -281,7 +282,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[11] != null && substrings[11] != "" && substrings[11].IndexOf("N/A") < 0)
-                                    quoteData.PctChange = Convert.ToDouble(Convert.ToDouble(substrings[11].Replace("\"", "").Replace("%", ""), CultureInfo.CurrentUICulture), CultureInfo.CurrentCulture);
+                                    quoteData.PctChange = Convert.ToDouble(Convert.ToDouble(substrings[11].Replace("\"", "").Replace("%", ""), CultureInfo.InvariantCulture), CultureInfo.CurrentCulture);
                                 else
                                     quoteData.PctChange = 0;
                             }
@@ -300,7 +301,7 @@ namespace OptionsDataAccess
                                     // without a dash throws on index 1 and leaves the range empty.
                                     string[] substringsRange = checkRange.Split(new Char[] { Convert.ToChar("-", CultureInfo.InvariantCulture) });
 
-                                    quoteData.AnnRange = Convert.ToDecimal(substringsRange[0].Trim(), CultureInfo.CurrentUICulture).ToString("c", CultureInfo.CurrentCulture) + " - " + Convert.ToDecimal(substringsRange[1].Trim(), CultureInfo.CurrentUICulture).ToString("c", CultureInfo.CurrentCulture);
+                                    quoteData.AnnRange = Convert.ToDecimal(substringsRange[0].Trim(), CultureInfo.InvariantCulture).ToString("c", CultureInfo.CurrentCulture) + " - " + Convert.ToDecimal(substringsRange[1].Trim(), CultureInfo.InvariantCulture).ToString("c", CultureInfo.CurrentCulture);
                                 }
                                 else
                                     quoteData.AnnRange = "";
@@ -313,7 +314,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[14] != null && substrings[14] != "" && substrings[14].IndexOf("N/A") < 0)
-                                    quoteData.earns = Convert.ToDecimal(substrings[14].Replace("\"", ""), CultureInfo.CurrentUICulture);
+                                    quoteData.earns = Convert.ToDecimal(substrings[14].Replace("\"", ""), CultureInfo.InvariantCulture);
                                 else
                                     quoteData.earns = new Decimal(0);
                             }
@@ -325,7 +326,7 @@ namespace OptionsDataAccess
                             try
                             {
                                 if (substrings[15] != null && substrings[15] != "" && substrings[15].IndexOf("N/A") < 0)
-                                    quoteData.PE = Math.Round(Convert.ToDecimal(substrings[15].Replace("\"", ""), CultureInfo.CurrentUICulture), 2);
+                                    quoteData.PE = Math.Round(Convert.ToDecimal(substrings[15].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
                                     quoteData.PE = Convert.ToDecimal(0);
                             }
@@ -367,17 +368,17 @@ namespace OptionsDataAccess
 
                             if (errorTracking.Length > 0)
                             {
-                                // Any field that fell back in a catch turns this whole line into
-                                // an exception. That exception is wrapped below and then caught by
-                                // the batch handler, so the remaining lines of the response are
-                                // not read.
+                                // Any field that fell back in a catch turns this line into an
+                                // exception, which the catch below reports; the quote stays in
+                                // the list and the next line is still read.
                                 throw new ApplicationException("Quote Service errorTracking: " + errorTracking);
                             }
 
                         }
-                        catch (Exception ex)
+                        catch
                         {
-                            throw new ApplicationException(ex.Message + ex.StackTrace.ToString() + "Quote Service errorTracking: " + errorTracking + requestsString + InputString.ToString(), ex);
+                            if (DataConnectionFailed != null)
+                                DataConnectionFailed(this, new EventArgs());
                         }
                         finally
                         {
@@ -389,6 +390,8 @@ namespace OptionsDataAccess
                         }
 
                     }//end of while loop for each record
+                    response.Close();
+                    sr.Close();
                 }
                 catch (Exception)
                 {
@@ -517,6 +520,9 @@ namespace OptionsDataAccess
                     var response = request.GetResponse();
                     var r = new StreamReader(response.GetResponseStream());
                     var responseBuffer = r.ReadToEnd();
+                    // The page is read whole, so the response is closed before the rows are parsed.
+                    response.Close();
+                    r.Close();
                     //returned buffer has call followed by puts options, so we find the first ocurrance of a put and chunk it out
                     const string putSearch = "PUT OPTIONS";
                     // The page lists calls and then puts. Any row that starts before the first
@@ -543,17 +549,17 @@ namespace OptionsDataAccess
                         htmlData = Regex.Replace(htmlData, " +", " ", RegexOptions.Singleline).Trim();
                         var substrings = htmlData.Split(Convert.ToChar(" ", CultureInfo.InvariantCulture));
                         if (substrings[0].ToUpper() != "N/A")
-                            op.strikePrice = Convert.ToDecimal(substrings[0]);
+                            op.strikePrice = Convert.ToDecimal(substrings[0], CultureInfo.InvariantCulture);
                         if (substrings[1].ToUpper() != "N/A")
                             op.symbol = substrings[1];
                         if (substrings[2].ToUpper() != "N/A")
-                            op.priceLast = Convert.ToDecimal(substrings[2]);
+                            op.priceLast = Convert.ToDecimal(substrings[2], CultureInfo.InvariantCulture);
                         if (substrings[3].ToUpper() != "N/A")
-                            op.OptionChange = Convert.ToDouble(substrings[3]);
+                            op.OptionChange = Convert.ToDouble(substrings[3], CultureInfo.InvariantCulture);
                         if (substrings[4].ToUpper() != "N/A")
-                            op.priceBid = Convert.ToDecimal(substrings[4]);
+                            op.priceBid = Convert.ToDecimal(substrings[4], CultureInfo.InvariantCulture);
                         if (substrings[5].ToUpper() != "N/A")
-                            op.priceAsk = Convert.ToDecimal(substrings[5]);
+                            op.priceAsk = Convert.ToDecimal(substrings[5], CultureInfo.InvariantCulture);
                         if (substrings[6].ToUpper() != "N/A")
                             op.OptionVol = Convert.ToInt32(substrings[6].Replace(",", ""));
                         if (substrings[7].ToUpper() != "N/A")
@@ -579,10 +585,8 @@ namespace OptionsDataAccess
                     }//while loop
 
                     request = null;
-                    // These closes are skipped when a parse throws, and the catch then abandons
-                    // every remaining request.
-                    response.Close();
-                    r.Close();
+                    // A row that fails to parse throws, and the catch then abandons every remaining
+                    // request.
 
                     if (UpdateStatus != null)
                         UpdateStatus(counter, new EventArgs());

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace OptionsDataAccess.Tests
@@ -76,6 +78,42 @@ namespace OptionsDataAccess.Tests
             Assert.False(unknown.IsValid);
             Assert.Equal("Invalid Symbol", unknown.name);
             Assert.Equal(0m, unknown.price);
+        }
+
+        [Fact]
+        public void AFieldThatFailsToParseKeepsTheRestOfTheResponse()
+        {
+            var service = new QuoteService(false);
+            int failures = 0;
+            service.DataConnectionFailed += (s, e) => failures++;
+            service.GetQuotes(new List<string> { "NEWCO", "IBM" }, null, "");   // NEWCO's 52-week range lacks its low
+
+            Assert.Equal(1, failures);
+            Assert.Equal(new[] { "NEWCO", "IBM" }, service.QuotesFromServerStock.Select(q => q.symbol));
+            Assert.Equal(203.77m, service.QuotesFromServerStock[1].price);
+        }
+
+        [Fact]
+        public void QuotesAndChainsParseTheSameUnderACommaDecimalCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var uiCulture = Thread.CurrentThread.CurrentUICulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+                var service = new QuoteService(false);
+                service.GetQuotes(new List<string> { "IBM", "AA" }, new List<string> { "IBM*2013-06" }, "");
+
+                Assert.Equal(new[] { 203.77m, 9.52m }, service.QuotesFromServerStock.Select(q => q.price));
+                Assert.Equal(new DateTime(2013, 5, 17, 16, 0, 0), service.QuotesFromServerStock[0].date);
+                Assert.Equal(new[] { 200m, 200m }, service.OptionChains.Select(o => o.strikePrice));
+                Assert.Equal(6.30m, service.OptionChains[0].priceBid);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = uiCulture;
+            }
         }
 
         [Fact]
