@@ -65,7 +65,7 @@ namespace OptionsDataAccess
             {
                 // Shows only goals due today or later. The date is written as #MM/dd/yyyy#, the
                 // literal form a DataView filter expression reads whatever the current culture.
-                _tblFinancialGoal.DefaultView.RowFilter = "GoalTargetDate >= #" + DateTime.Now.Date.ToString("MM/dd/yyyy") + "#";
+                _tblFinancialGoal.DefaultView.RowFilter = "GoalTargetDate >= #" + DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
             }
             catch
             {

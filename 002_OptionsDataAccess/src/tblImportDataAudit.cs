@@ -180,9 +180,8 @@ namespace OptionsDataAccess
         public decimal GetPrimaryCommission()
         {
 
-            // An empty filter selects every row, so the result is the commission of the first row
-            // Select returns; with no rows the result is 0.
-            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("");
+            // The commission of the account marked PrimaryAccount; with no such row the result is 0.
+            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("PrimaryAccount = true");
             if(rows.Length>0)
                 return rows[0].DefaultCommission;
             else

@@ -138,9 +138,8 @@ namespace OptionsDataAccess
 
         public decimal GetPrimaryCommission()
         {
-            // An empty filter returns every row in load order, by OrderNum, so the first row is
-            // the account with the lowest OrderNum. If there are no accounts, the result is 0.
-            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("");
+            // The commission of the account marked PrimaryAccount; with no such row the result is 0.
+            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("PrimaryAccount = true");
             if (rows.Length > 0)
                 return rows[0].DefaultCommission;
             return 0;

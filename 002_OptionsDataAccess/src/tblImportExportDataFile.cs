@@ -143,12 +143,11 @@ namespace OptionsDataAccess
 		}
 
         /// <summary>
-        /// Returns the commission of the first row in the table order, or 0 when there are no
-        /// accounts.
+        /// Returns the commission of the account marked PrimaryAccount, or 0 when there is none.
         /// </summary>
         public decimal GetPrimaryCommission()
         {
-            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("");
+            OptionsAppDataSet.tblAccountRow[] rows = (OptionsAppDataSet.tblAccountRow[])tblaccount.Select("PrimaryAccount = true");
             if (rows.Length > 0)
                 return ( rows[0].DefaultCommission );
             else

@@ -59,7 +59,7 @@ namespace OptionsDataAccess
             if (watchRow == null || tickerRow == null) return;
             lock (watchRow)
             {
-                if (watchRow["WatchId"] != null && Convert.ToInt32(watchRow["WatchId"]) > 0)
+                if (watchRow["WatchId"] != DBNull.Value && Convert.ToInt32(watchRow["WatchId"]) > 0)
                 {
                     watchRow["TickerId"] = tickerRow["TickerId"].ToString().Trim();
                     watchRow["StockName"] = tickerRow["StockName"];
