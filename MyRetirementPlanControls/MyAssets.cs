@@ -32,20 +32,20 @@ namespace MyRetirementPlanControls
             MyAssetAmortization = new List<MyAmortization>();
             AssetNetworthRetirement = 0;
 
-            foreach (RetireDataSet.MyRetirementNetAssetsRow e in planContext.ds.MyRetirementNetAssets)
+            foreach (RetireDataSet.MyRetirementNetAssetsRow asset in planContext.ds.MyRetirementNetAssets)
             {
                 // Rows marked for deletion are still enumerated until Save; reading their fields
                 // would throw, so they are skipped.
-                if (e.RowState == System.Data.DataRowState.Deleted)
+                if (asset.RowState == System.Data.DataRowState.Deleted)
                     continue;
 
-                MyAmortization myamortization = new MyAmortization(e.AmountDate,
-                    e.Amount,
-                    e.Appreciation,
-                    e.LoanBalance,
-                    e.LoanRate,
-                    e.YearsRemaining,
-                    planContext.DeathDate.Year - e.AmountDate.Year);
+                MyAmortization myamortization = new MyAmortization(asset.AmountDate,
+                    asset.Amount,
+                    asset.Appreciation,
+                    asset.LoanBalance,
+                    asset.LoanRate,
+                    asset.YearsRemaining,
+                    planContext.DeathDate.Year - asset.AmountDate.Year);
 
                 MyAssetAmortization.Add(myamortization);
 

@@ -58,18 +58,18 @@ namespace MyRetirementPlanControls
             if (planContext.MyDetailRow.RetireAge >= 70) RetirementIncome = SS70;
             // Pension is SalaryPercent of current salary, not inflated. Example: 80000 salary at
             // 50 gives 40000.
-            RetirementIncome = RetirementIncome + (planContext.MyDetailRow.Salary * ((decimal)(double)PensionResource.SalaryPercent / 100));
-            foreach (RetireDataSet.RetirementIncomeRow drv in planContext.ds.RetirementIncome)
+            RetirementIncome = RetirementIncome + (planContext.MyDetailRow.Salary * ((decimal)PensionResource.SalaryPercent / 100));
+            foreach (RetireDataSet.RetirementIncomeRow income in planContext.ds.RetirementIncome)
             {
                 // Rows deleted but not yet saved cannot be read, so they are skipped.
-                if (drv.RowState == System.Data.DataRowState.Deleted)
+                if (income.RowState == System.Data.DataRowState.Deleted)
                     continue;
                 // Only sources flagged for inflation are grown to the retirement year; the others
                 // count at their current amount.
-                if (drv.Inflation)
-                    RetirementIncome = RetirementIncome + (Convert.ToDecimal(Financial.FV(planContext.MyDetailRow.Inflation, planContext.YearsToRetire, 0, Convert.ToDouble(drv.Amount), DueDate.BegOfPeriod)) * -1);
+                if (income.Inflation)
+                    RetirementIncome = RetirementIncome + (Convert.ToDecimal(Financial.FV(planContext.MyDetailRow.Inflation, planContext.YearsToRetire, 0, Convert.ToDouble(income.Amount), DueDate.BegOfPeriod)) * -1);
                 else
-                    RetirementIncome = RetirementIncome + drv.Amount;
+                    RetirementIncome = RetirementIncome + income.Amount;
             }
         }
 

@@ -34,19 +34,19 @@ namespace MyRetirementPlanControls
             // Without a detail row the total stays zero.
             if (planContext.MyDetailRow == null) return;
             
-            foreach (RetireDataSet.RetirementExpenseRow e in planContext.ds.RetirementExpense)
+            foreach (RetireDataSet.RetirementExpenseRow expense in planContext.ds.RetirementExpense)
             {
                 // Rows deleted but not yet saved stay in the table and would throw on field
                 // access, so they are skipped.
-                if (e.RowState == System.Data.DataRowState.Deleted)
+                if (expense.RowState == System.Data.DataRowState.Deleted)
                     continue;
                 // Financial.FV with zero payment and the amount as present value gives the amount
                 // grown by inflation over YearsToRetire; FV returns it with the opposite sign,
                 // hence the times -1. Example: 1000 at 0.03 for 2 years gives 1060.90.
-                if (e.Inflation)
-                    RetirmentNeedTotal += Convert.ToDecimal(Microsoft.VisualBasic.Financial.FV(planContext.MyDetailRow.Inflation, planContext.YearsToRetire, 0, Convert.ToDouble(e.Amount), Microsoft.VisualBasic.DueDate.BegOfPeriod)) * -1;
+                if (expense.Inflation)
+                    RetirmentNeedTotal += Convert.ToDecimal(Microsoft.VisualBasic.Financial.FV(planContext.MyDetailRow.Inflation, planContext.YearsToRetire, 0, Convert.ToDouble(expense.Amount), Microsoft.VisualBasic.DueDate.BegOfPeriod)) * -1;
                 else
-                    RetirmentNeedTotal += e.Amount;
+                    RetirmentNeedTotal += expense.Amount;
             }
         }
     }

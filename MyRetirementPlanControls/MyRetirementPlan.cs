@@ -59,7 +59,7 @@ namespace MyRetirementPlanControls
             _MyRetirementPlan.GetMyResources();
             _MyRetirementPlan.GetMyIncome();
             _MyRetirementPlan.GetMyNeed();
-            _MyRetirementPlan.GetMyRetirementNetAssetsTable();
+            _MyRetirementPlan.GetMyAssets();
             // The summary is built last; its values come only from CalculateSummary, which needs
             // the need, resource and income components to exist.
             _MyRetirementPlan.GetMySummary();
@@ -90,7 +90,7 @@ namespace MyRetirementPlanControls
             MyCurrentPlan = planRow;
         }
 
-        private void GetMyRetirementNetAssetsTable()
+        private void GetMyAssets()
         {
             MyAssets = new MyAssets(PlanContext);
         }
@@ -170,25 +170,14 @@ namespace MyRetirementPlanControls
         public DataTable CreateRetirementPaymentSchedule( )
         {
             DataTable returnTable = new DataTable();
-            DataColumn yearColumn = new DataColumn("Year", typeof(int));
-            DataColumn annualIncomeRequiredColumn = new DataColumn("AnnualIncomeRequired", typeof(decimal));
-
-            DataColumn lumpSumRequired = new DataColumn("LumpSumRequired", typeof(decimal));
-            DataColumn sSAIncomeColumn = new DataColumn("SSAIncome", typeof(decimal));
-            DataColumn investmentPayOutColumn = new DataColumn("InvestmentPayOut", typeof(decimal));
-            DataColumn investmentBeginingBalanceColumn = new DataColumn("InvestmentBeginingBalance", typeof(decimal));
-            DataColumn invetmentBalanceColumn = new DataColumn("InvestmentBalance", typeof(decimal));
-            DataColumn investmentReturnColumn = new DataColumn("InvestmentReturn", typeof(decimal));
-
-            returnTable.Columns.Add(yearColumn);
-            returnTable.Columns.Add(annualIncomeRequiredColumn);
-
-            returnTable.Columns.Add(lumpSumRequired);
-            returnTable.Columns.Add(sSAIncomeColumn);
-            returnTable.Columns.Add(investmentPayOutColumn);
-            returnTable.Columns.Add(investmentBeginingBalanceColumn);
-            returnTable.Columns.Add(invetmentBalanceColumn);
-            returnTable.Columns.Add(investmentReturnColumn);
+            returnTable.Columns.Add("Year", typeof(int));
+            returnTable.Columns.Add("AnnualIncomeRequired", typeof(decimal));
+            returnTable.Columns.Add("LumpSumRequired", typeof(decimal));
+            returnTable.Columns.Add("SSAIncome", typeof(decimal));
+            returnTable.Columns.Add("InvestmentPayOut", typeof(decimal));
+            returnTable.Columns.Add("InvestmentBeginingBalance", typeof(decimal));
+            returnTable.Columns.Add("InvestmentBalance", typeof(decimal));
+            returnTable.Columns.Add("InvestmentReturn", typeof(decimal));
 
             // The yearly need (12 times the monthly need) and the income are the year-1 figures and
             // grow by inflation each later year; the resources at retirement are the first year's

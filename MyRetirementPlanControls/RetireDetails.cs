@@ -54,15 +54,15 @@ namespace MyRetirementPlanControls
 
         private void txtAge_Validating(object sender, CancelEventArgs e)
         {
-            ValidateAge();
+            ValidateBirthDate();
             SetLabels();
         }
 
-        private bool ValidateAge()
+        private bool ValidateBirthDate()
         {
-            DateTime dtResult = new DateTime();
+            DateTime birthDate;
             // Read back in the dd/MM/yyyy form that Load fills the mask with, whatever the culture.
-            if (!DateTime.TryParseExact(this.txtAge.Text, "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out dtResult))
+            if (!DateTime.TryParseExact(this.txtAge.Text, "dd/MM/yyyy", null, System.Globalization.DateTimeStyles.None, out birthDate))
             {
                 errorProvider1.SetError(this.txtAge, "In Valid Date");
                 return false;
@@ -72,22 +72,22 @@ namespace MyRetirementPlanControls
                 errorProvider1.SetError(this.txtAge, "");
                 // Success writes the birth date straight into the plan row, even outside
                 // SaveMyPlan.
-                MyPlan.PlanContext.MyDetailRow.BirthDate = dtResult;
+                MyPlan.PlanContext.MyDetailRow.BirthDate = birthDate;
             }
             return true;
         }
         private bool ValidateRetireSelection()
         {
-            int Age = 0;
+            int retireAge = 0;
             if (this.lstRetireAge.SelectedItem != null)
             {
                 // The list items are all whole numbers, so the parse result is not checked here.
                 // Typed text goes through the checked branch below.
-                int.TryParse(this.lstRetireAge.SelectedItem.ToString(), out Age);
+                int.TryParse(this.lstRetireAge.SelectedItem.ToString(), out retireAge);
             }
             else
             {
-                if (int.TryParse(this.lstRetireAge.Text, out Age) == false)
+                if (int.TryParse(this.lstRetireAge.Text, out retireAge) == false)
                 {
                     errorProvider1.SetError(this.lstRetireAge, "In Valid Retirment Age");
                     return false;
@@ -95,19 +95,19 @@ namespace MyRetirementPlanControls
             }
 
             errorProvider1.SetError(this.lstRetireAge, "");
-            MyPlan.PlanContext.MyDetailRow.RetireAge = Age;
+            MyPlan.PlanContext.MyDetailRow.RetireAge = retireAge;
             return true;
         }
         private bool ValidateLifeSelection()
         {
-            int Age = 0;
+            int lifeExpectancy = 0;
             if (this.lstLifeExpectancy.SelectedItem != null)
             {
-                int.TryParse(this.lstLifeExpectancy.SelectedItem.ToString(), out Age);
+                int.TryParse(this.lstLifeExpectancy.SelectedItem.ToString(), out lifeExpectancy);
             }
             else
             {
-                if (int.TryParse(this.lstLifeExpectancy.Text, out Age) == false)
+                if (int.TryParse(this.lstLifeExpectancy.Text, out lifeExpectancy) == false)
                 {
                     errorProvider1.SetError(this.lstLifeExpectancy, "In Valid Life Expectancy");
                     return false;
@@ -115,7 +115,7 @@ namespace MyRetirementPlanControls
             }
             // Retirement age is read from the plan row, so ValidateRetireSelection must run first
             // or this compares against a stale value.
-            if (Age < this.MyPlan.PlanContext.MyDetailRow.RetireAge || Age < MyPlan.PlanContext.Age)
+            if (lifeExpectancy < this.MyPlan.PlanContext.MyDetailRow.RetireAge || lifeExpectancy < MyPlan.PlanContext.Age)
             {
                 errorProvider1.SetError(this.lstLifeExpectancy, "Life Expectancy, Can't be less than Age or Retirement Age.");
                 return false;
@@ -123,7 +123,7 @@ namespace MyRetirementPlanControls
             else
             {
                 errorProvider1.SetError(this.lstLifeExpectancy, "");
-                MyPlan.PlanContext.MyDetailRow.LiveExpentency = Age;
+                MyPlan.PlanContext.MyDetailRow.LiveExpentency = lifeExpectancy;
             }
             return true;
         }
@@ -147,7 +147,7 @@ namespace MyRetirementPlanControls
         {
             // The order matters: && stops at the first failure, and each check writes its value
             // into the plan row before the life-expectancy check reads it back.
-            if (ValidateAge() && ValidateRetireSelection() && ValidateLifeSelection() == true)
+            if (ValidateBirthDate() && ValidateRetireSelection() && ValidateLifeSelection() == true)
             {
 
             }

@@ -545,10 +545,9 @@ namespace MyRetirementPlanControls {
             Remove = (MyManager.Position != -1) && (((DataRowView)MyManager.Current).Row != null);
             if (!Remove) return;
 
-            DataRowView MyDataView = ((DataRowView)MyManager.Current);
             // Delete marks the row as deleted in the data set rather than discarding it, so the
             // change stays pending until the plan is saved or cancelled.
-            MyDataView.Delete();
+            ((DataRowView)MyManager.Current).Delete();
 
         }
 
@@ -583,8 +582,7 @@ namespace MyRetirementPlanControls {
             Remove = (MyManager.Position != -1) && (((DataRowView)MyManager.Current).Row != null);
             if (!Remove) return;
 
-            DataRowView MyDataView = ((DataRowView)MyManager.Current);
-            MyDataView.Delete();
+            ((DataRowView)MyManager.Current).Delete();
         }
 
         private void lnkSSA_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {

@@ -9,12 +9,7 @@ namespace MyRetirementPlanControls
 {
     public partial class RetireNetWorth : BaseControl
     {
-        RetireData.RetireDataSet.MyRetirementNetAssetsRow bt;
-        public RetireData.RetireDataSet.MyRetirementNetAssetsRow myNewRow
-        {
-            get { return bt; }
-            set { bt = value; }
-        }
+        public RetireData.RetireDataSet.MyRetirementNetAssetsRow myNewRow { get; set; }
 
         public RetireNetWorth()
         {
@@ -47,9 +42,7 @@ namespace MyRetirementPlanControls
 
         private void btnAddAsset_Click(object sender, EventArgs e)
         {
-            bool validate = !String.IsNullOrEmpty(lstAssetsAvailable.Text);
-
-            if (!validate)
+            if (String.IsNullOrEmpty(lstAssetsAvailable.Text))
                 errorProvider1.SetError(lstAssetsAvailable, "Invalid Description");
 
             else
