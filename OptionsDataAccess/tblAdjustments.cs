@@ -21,12 +21,9 @@ namespace OptionsDataAccess
             // Columns are defined before reading because the file is written without a schema; the
             // types set here apply to the loaded values.
             dt = new DataTable("tblAdjustments");
-            DataColumn dtcolAdjustmentId = new DataColumn("AdjustmentId", typeof(Int32));
-            dt.Columns.Add(dtcolAdjustmentId);
-            DataColumn dtcolAdjustmentName = new DataColumn("AdjustmentName", typeof(System.String));
-            dt.Columns.Add(dtcolAdjustmentName);
-            DataColumn dtcolStrategyId = new DataColumn("StrategyId", typeof(Int32));
-            dt.Columns.Add(dtcolStrategyId);
+            dt.Columns.Add("AdjustmentId", typeof(Int32));
+            dt.Columns.Add("AdjustmentName", typeof(System.String));
+            dt.Columns.Add("StrategyId", typeof(Int32));
 
             // Load in the adjustment codes XML file
             if (File.Exists(userLocationPath + "tblAdjustments.xml"))
@@ -91,77 +88,77 @@ namespace OptionsDataAccess
             DataRow Row5 = dt.NewRow();
             Row5[0] = 5;
             Row5[1] = "Convert To Covered Call";
-            Row5[2] = 3;
+            Row5[2] = (int)StrategyId.CoveredCall;
             dt.Rows.Add(Row5);
 
             // Convert To Protective Put
             DataRow Row6 = dt.NewRow();
             Row6[0] = 6;
             Row6[1] = "Convert To Protective Put";
-            Row6[2] = 4;
+            Row6[2] = (int)StrategyId.ProtectivePut;
             dt.Rows.Add(Row6);
 
             // Convert To Collar Trade
             DataRow Row7 = dt.NewRow();
             Row7[0] = 7;
             Row7[1] = "Convert To Collar Trade";
-            Row7[2] = 15;
+            Row7[2] = (int)StrategyId.CollarTrade;
             dt.Rows.Add(Row7);
 
             // Convert To Bull Call Spread
             DataRow Row8 = dt.NewRow();
             Row8[0] = 8;
             Row8[1] = "Convert To Bull Call Spread";
-            Row8[2] = 5;
+            Row8[2] = (int)StrategyId.BullCallSpread;
             dt.Rows.Add(Row8);
 
             // Convert To Bull Put Spread
             DataRow Row9 = dt.NewRow();
             Row9[0] = 9;
             Row9[1] = "Convert To Bull Put Spread";
-            Row9[2] = 6;
+            Row9[2] = (int)StrategyId.BullPutSpread;
             dt.Rows.Add(Row9);
 
             // Convert To Bear Put Spread
             DataRow Row10 = dt.NewRow();
             Row10[0] = 10;
             Row10[1] = "Convert To Bear Put Spread";
-            Row10[2] = 11;
+            Row10[2] = (int)StrategyId.BearPutSpread;
             dt.Rows.Add(Row10);
 
             // Convert To Bear Call Spread
             DataRow Row11 = dt.NewRow();
             Row11[0] = 11;
             Row11[1] = "Convert To Bear Call Spread";
-            Row11[2] = 12;
+            Row11[2] = (int)StrategyId.BearCallSpread;
             dt.Rows.Add(Row11);
 
             // Convert To A Condor
             DataRow Row12 = dt.NewRow();
             Row12[0] = 12;
             Row12[1] = "Convert To A Condor";
-            Row12[2] = 18;
+            Row12[2] = (int)StrategyId.LongCondor;
             dt.Rows.Add(Row12);
 
             // Convert To A Butterfly
             DataRow Row13 = dt.NewRow();
             Row13[0] = 13;
             Row13[1] = "Convert To A Butterfly";
-            Row13[2] = 19;
+            Row13[2] = (int)StrategyId.LongButterfly;
             dt.Rows.Add(Row13);
 
             // Convert To A Calendar Call Spread
             DataRow Row14 = dt.NewRow();
             Row14[0] = 14;
             Row14[1] = "Convert To A Calendar Call Spread";
-            Row14[2] = 20;
+            Row14[2] = (int)StrategyId.CalendarCallSpread;
             dt.Rows.Add(Row14);
 
             // Convert To A Calendar Put Spread
             DataRow Row15 = dt.NewRow();
             Row15[0] = 15;
             Row15[1] = "Convert To A Calendar Put Spread";
-            Row15[2] = 21;
+            Row15[2] = (int)StrategyId.CalendarPutSpread;
             dt.Rows.Add(Row15);
 
             // Take Your Loss

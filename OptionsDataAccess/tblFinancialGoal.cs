@@ -22,19 +22,12 @@ namespace OptionsDataAccess
 		/// </summary>
 		public tblFinancialGoal(OleDbConnection con)
 		{
-                    string updSql, insSql, delSql, selSql;
-                                               
-                    selSql = "selFinancialGoal";
-                    updSql = "updFinancialGoal";
-                    insSql = "insFinancialGoal";
-                    delSql = "delFinancialGoal";
-
-                    adapter = new OleDbDataAdapter(selSql, con);
+                    adapter = new OleDbDataAdapter("selFinancialGoal", con);
 
 
                     adapter.SelectCommand.CommandType = CommandType.StoredProcedure;
 
-                    adapter.UpdateCommand = new OleDbCommand(updSql, con);
+                    adapter.UpdateCommand = new OleDbCommand("updFinancialGoal", con);
                     adapter.UpdateCommand.CommandType = CommandType.StoredProcedure;
                     adapter.UpdateCommand.Parameters.Add("@FinancialGoalDesc", OleDbType.VarChar, 255, "FinancialGoalDesc");
                     adapter.UpdateCommand.Parameters.Add("@GoalPriority", OleDbType.Integer, 50, "GoalPriority");
@@ -42,12 +35,12 @@ namespace OptionsDataAccess
                     adapter.UpdateCommand.Parameters.Add("@GoalTargetDate", OleDbType.DBDate, 8,  "GoalTargetDate");
                     adapter.UpdateCommand.Parameters.Add("@FinancialGoalId", OleDbType.Integer, 50, "FinancialGoalId");
 
-                    adapter.DeleteCommand = new OleDbCommand(delSql, con);
+                    adapter.DeleteCommand = new OleDbCommand("delFinancialGoal", con);
                     adapter.DeleteCommand.CommandType = CommandType.StoredProcedure;
                     adapter.DeleteCommand.Parameters.Add("@FinancialGoalId", OleDbType.Integer, 8, "FinancialGoalId");
 
 
-                    adapter.InsertCommand = new OleDbCommand(insSql, con);
+                    adapter.InsertCommand = new OleDbCommand("insFinancialGoal", con);
                     adapter.InsertCommand.CommandType = CommandType.StoredProcedure;
                     adapter.InsertCommand.Parameters.Add("@FinancialGoalDesc", OleDbType.VarChar, 255, "FinancialGoalDesc");
                     adapter.InsertCommand.Parameters.Add("@GoalPriority", OleDbType.Integer, 50, "GoalPriority");

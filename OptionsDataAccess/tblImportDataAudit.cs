@@ -79,7 +79,7 @@ namespace OptionsDataAccess
 
                     OptionsAppDataSet.tblAccountRow dr = tblaccount.NewtblAccountRow();
                     dr.AccountName = "Main Account";
-                    dr.AccountTypeId = 1;
+                    dr.AccountTypeId = (int)AccountType.Standard;
                     dr.AccountIsActive = true;
                     dr.PrimaryAccount = true;
                     dr.OrderNum = 0;
@@ -88,7 +88,7 @@ namespace OptionsDataAccess
 
                     OptionsAppDataSet.tblAccountRow dr2 = tblaccount.NewtblAccountRow();
                     dr2.AccountName = "Virtual Account";
-                    dr2.AccountTypeId = 2;
+                    dr2.AccountTypeId = (int)AccountType.Virtual;
                     dr2.AccountIsActive = true;
                     dr2.PrimaryAccount = false;
                     dr2.OrderNum = 1;
@@ -196,7 +196,7 @@ namespace OptionsDataAccess
                 return rows[0].DefaultCommission;
             else
                 //default only
-                return (decimal)0;
+                return 0;
         }
 
 

@@ -17,8 +17,8 @@ namespace OptionsDataAccess
         {
 
             adapter = new OleDbDataAdapter("Select * from tblAccount order by OrderNum", con);
-            string UD = "update tblAccount set AccountName = @AccountName, AccountTypeId = @AccountTypeId, AccountBroker = @AccountBroker , AccountDesc = @AccountDesc , PrimaryAccount = @PrimaryAccount, AccountIsActive = @AccountIsActive , OrderNum = @OrderNum, DefaultCommission = @DefaultCommission where AccountId = @AccountId";
-            adapter.UpdateCommand = new OleDbCommand(UD, con);
+            string upd = "update tblAccount set AccountName = @AccountName, AccountTypeId = @AccountTypeId, AccountBroker = @AccountBroker , AccountDesc = @AccountDesc , PrimaryAccount = @PrimaryAccount, AccountIsActive = @AccountIsActive , OrderNum = @OrderNum, DefaultCommission = @DefaultCommission where AccountId = @AccountId";
+            adapter.UpdateCommand = new OleDbCommand(upd, con);
             // OLE DB binds these parameters by position, not by name, so their order must match
             // the placeholders in the SQL text exactly.
             adapter.UpdateCommand.Parameters.Add("@AccountName", OleDbType.VarChar, 50, "AccountName");
@@ -31,11 +31,11 @@ namespace OptionsDataAccess
             adapter.UpdateCommand.Parameters.Add("@DefaultCommission", OleDbType.Currency, 8, "DefaultCommission");
             // AccountId comes last because it fills the where clause at the end of the statement.
             adapter.UpdateCommand.Parameters.Add("@AccountId", OleDbType.Integer, 8, "AccountId");
-            string DD = "delete from tblAccount where AccountId = @AccountId";
-            adapter.DeleteCommand = new OleDbCommand(DD, con);
+            string del = "delete from tblAccount where AccountId = @AccountId";
+            adapter.DeleteCommand = new OleDbCommand(del, con);
             adapter.DeleteCommand.Parameters.Add("@AccountId", OleDbType.Integer, 8, "AccountId");
-            string ID = "insert into tblAccount (AccountName , AccountTypeId , AccountBroker  , AccountDesc , PrimaryAccount , AccountIsActive , OrderNum, DefaultCommission) values (@AccountName, @AccountTypeId, @AccountBroker , @AccountDesc , @PrimaryAccount , @AccountIsActive, @OrderNum, @DefaultCommission)";
-            adapter.InsertCommand = new OleDbCommand(ID, con);
+            string ins = "insert into tblAccount (AccountName , AccountTypeId , AccountBroker  , AccountDesc , PrimaryAccount , AccountIsActive , OrderNum, DefaultCommission) values (@AccountName, @AccountTypeId, @AccountBroker , @AccountDesc , @PrimaryAccount , @AccountIsActive, @OrderNum, @DefaultCommission)";
+            adapter.InsertCommand = new OleDbCommand(ins, con);
             adapter.InsertCommand.Parameters.Add("@AccountName", OleDbType.VarChar, 250, "AccountName");
             adapter.InsertCommand.Parameters.Add("@AccountTypeId", OleDbType.Integer, 8, "AccountTypeId");
             adapter.InsertCommand.Parameters.Add("@AccountBroker", OleDbType.VarChar, 250, "AccountBroker");
@@ -54,7 +54,7 @@ namespace OptionsDataAccess
             {
                 OptionsAppDataSet.tblAccountRow dr = tblaccount.NewtblAccountRow();
                 dr.AccountName = "Main Account";
-                dr.AccountTypeId = 1;   //main account type....
+                dr.AccountTypeId = (int)AccountType.Standard;   //main account type....
                 dr.AccountIsActive = true;
                 dr.PrimaryAccount = true;
                 dr.OrderNum = 0;
@@ -64,7 +64,7 @@ namespace OptionsDataAccess
                 Update();
                 dr = tblaccount.NewtblAccountRow();
                 dr.AccountName = "Virtual Account";
-                dr.AccountTypeId = 2;    //virtual account Type...
+                dr.AccountTypeId = (int)AccountType.Virtual;    //virtual account Type...
                 dr.AccountIsActive = true;
                 dr.PrimaryAccount = false;
                 dr.OrderNum = 1;

@@ -61,7 +61,7 @@ namespace OptionsDataAccess
             {
                 OptionsAppDataSet.tblAccountRow row = tblaccount.NewtblAccountRow();
                 row.AccountName = "Main Account";
-                row.AccountTypeId = 1;
+                row.AccountTypeId = (int)AccountType.Standard;
                 row.AccountIsActive = true;
                 row.PrimaryAccount = true;
                 row.OrderNum = 0;
@@ -70,7 +70,7 @@ namespace OptionsDataAccess
 
                 OptionsAppDataSet.tblAccountRow row2 = tblaccount.NewtblAccountRow();
                 row2.AccountName = "Virtual Account";
-                row2.AccountTypeId = 2;
+                row2.AccountTypeId = (int)AccountType.Virtual;
                 row2.AccountIsActive = true;
                 row2.PrimaryAccount = false;
                 row2.OrderNum = 1;
@@ -134,8 +134,8 @@ namespace OptionsDataAccess
             {
                 // On a concurrency failure, rows flagged with errors are dropped from the table
                 // and the rest are written again; a second failure propagates.
-                System.Data.DataRow[] x = tblaccount.GetErrors();
-                foreach (System.Data.DataRow dr in x)
+                System.Data.DataRow[] rowsInError = tblaccount.GetErrors();
+                foreach (System.Data.DataRow dr in rowsInError)
                 {
                     tblaccount.Rows.Remove(dr);
                 }

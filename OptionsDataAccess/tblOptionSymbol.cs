@@ -192,7 +192,6 @@ namespace OptionsDataAccess
         public static void CalculateOptionValues(ref DataView optionChain, double UnderlyingPrice, double Time, double Interest, double Volatility, double Dividend)
         {
             double OptionStrike;
-            decimal TheoValue;
 
             foreach (DataRowView dr in optionChain)
             {
@@ -202,12 +201,11 @@ namespace OptionsDataAccess
 
                 if (OptionStrike > 0 && UnderlyingPrice > 0 && Time > 0 && Volatility > 0)
                 {
-                    if ((int)dr["SecurityTypeId"] == 1)
+                    if ((int)dr["SecurityTypeId"] == (int)SecurityTypeId.Call)
                     {
                         dr["Vega"] = OptionFormulas.Vega(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend);
                         dr["Theta"] = OptionFormulas.CallTheta(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend);
-                        TheoValue = Convert.ToDecimal(OptionFormulas.CallOption(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend));
-                        dr["TheoValue"] = TheoValue;
+                        dr["TheoValue"] = Convert.ToDecimal(OptionFormulas.CallOption(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend));
                         dr["Delta"] = OptionFormulas.CallDelta(UnderlyingPrice, OptionStrike, Time, Interest, Volatility,
                                                                Dividend);
                         dr["Gamma"] = OptionFormulas.Gamma(UnderlyingPrice, OptionStrike, Time, Interest, Volatility,
@@ -220,8 +218,7 @@ namespace OptionsDataAccess
                     {
                         dr["Vega"] = OptionFormulas.Vega(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend);
                         dr["Theta"] = OptionFormulas.PutTheta(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend);
-                        TheoValue = Convert.ToDecimal(OptionFormulas.PutOption(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend));
-                        dr["TheoValue"] = TheoValue;
+                        dr["TheoValue"] = Convert.ToDecimal(OptionFormulas.PutOption(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend));
                         dr["Delta"] = OptionFormulas.PutDelta(UnderlyingPrice, OptionStrike, Time, Interest, Volatility,
                                                               Dividend);
                         dr["Gamma"] = OptionFormulas.Gamma(UnderlyingPrice, OptionStrike, Time, Interest, Volatility, Dividend);

@@ -88,8 +88,8 @@ namespace OptionsDataAccess
             }
             catch (DBConcurrencyException )
             {
-                System.Data.DataRow[] x = tblstockTickerNotes.GetErrors();
-                foreach (System.Data.DataRow dr in x)
+                System.Data.DataRow[] rowsInError = tblstockTickerNotes.GetErrors();
+                foreach (System.Data.DataRow dr in rowsInError)
                 {
                     tblstockTickerNotes.Rows.Remove(dr);
                 }

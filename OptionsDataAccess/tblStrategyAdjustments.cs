@@ -21,20 +21,10 @@ namespace OptionsDataAccess
             // integer typing. CreateAdjustmentXml also fills the columns by position, so it
             // depends on this order.
             dt = new DataTable("tblStrategyAdjustments");
-            DataColumn s_dtStrategyIdCol = new DataColumn("StrategyId", typeof(Int32));
-            dt.Columns.Add(s_dtStrategyIdCol);
-
-
-            DataColumn s_StatusIdCol = new DataColumn("StatusId", typeof(Int32));
-            dt.Columns.Add(s_StatusIdCol);
-
-
-            DataColumn s_dtAdjustmentIdCol = new DataColumn("AdjustmentId", typeof(Int32));
-            dt.Columns.Add(s_dtAdjustmentIdCol);
-
-
-            DataColumn s_dtCommentCol = new DataColumn("Comment", typeof(string));
-            dt.Columns.Add(s_dtCommentCol);
+            dt.Columns.Add("StrategyId", typeof(Int32));
+            dt.Columns.Add("StatusId", typeof(Int32));
+            dt.Columns.Add("AdjustmentId", typeof(Int32));
+            dt.Columns.Add("Comment", typeof(string));
 
             // The path is joined by plain concatenation, so userLocationPath must already end with
             // a separator.
@@ -63,21 +53,21 @@ namespace OptionsDataAccess
             System.Data.DataRow row;
             row = dt.NewRow();
             // Columns by position: 0 StrategyId, 1 StatusId, 2 AdjustmentId, 3 Comment.
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "Least Agressive";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 0; //open
             row[2] = 5;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 0; //open
             row[2] = 6; //lock in profits
             row[3] = "Lock in profits";
@@ -85,98 +75,98 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 0; //open
             row[2] = 7; //lock in profits
             row[3] = "Lock in profits with put by selling call";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 2;
+            row[0] = (int)StrategyId.LongCallOption;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 2;
+            row[0] = (int)StrategyId.LongCallOption;
             row[1] = 0; //open
             row[2] = 2; //DITM
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 2;
+            row[0] = (int)StrategyId.LongCallOption;
             row[1] = 0; //open
             row[2] = 8; //International
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 3;
+            row[0] = (int)StrategyId.CoveredCall;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 3;
+            row[0] = (int)StrategyId.CoveredCall;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 3;
+            row[0] = (int)StrategyId.CoveredCall;
             row[1] = 0; //open
             row[2] = 7; //lock in profits
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 0; //open
             row[2] = 2; //DITM
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 0; //open
             row[2] = 7; //lock in profits
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 5;
+            row[0] = (int)StrategyId.BullCallSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 5;
+            row[0] = (int)StrategyId.BullCallSpread;
             row[1] = 0; //open
             row[2] = 2;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 5;
+            row[0] = (int)StrategyId.BullCallSpread;
             row[1] = 0; //open
             row[2] = 14; //iron condor
             row[3] = "";
@@ -184,63 +174,63 @@ namespace OptionsDataAccess
 
            
             row = dt.NewRow();
-            row[0] = 6;
+            row[0] = (int)StrategyId.BullPutSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 0; //open
             row[2] = 2; //DITM
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 0; //open
             row[2] = 14; //iron condor
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 8;
+            row[0] = (int)StrategyId.NakedPut;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 8;
+            row[0] = (int)StrategyId.NakedPut;
             row[1] = 0; //open
             row[2] = 9;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 9;
+            row[0] = (int)StrategyId.ShortStock;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 10;
+            row[0] = (int)StrategyId.LongPutOption;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
@@ -248,49 +238,49 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 10;
+            row[0] = (int)StrategyId.LongPutOption;
             row[1] = 0; //open
             row[2] = 10;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 10;
+            row[0] = (int)StrategyId.LongPutOption;
             row[1] = 0; //open
             row[2] = 15;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 0; //open
             row[2] = 2; //DITM
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 0; //open
             row[2] = 15;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
@@ -299,35 +289,35 @@ namespace OptionsDataAccess
             // This row repeats the pair above it for strategy 12; the table has no key, so both
             // rows are kept.
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 0; //open
             row[2] = 2;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 0; //open
             row[2] = 4;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 13;
+            row[0] = (int)StrategyId.PutBackSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 13;
+            row[0] = (int)StrategyId.PutBackSpread;
             row[1] = 0; //open
             row[2] = 11; //vertical Spread
             row[3] = "";
@@ -335,21 +325,21 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 14;
+            row[0] = (int)StrategyId.NakedCall;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 14;
+            row[0] = (int)StrategyId.NakedCall;
             row[1] = 0; //open
             row[2] = 4;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 14;
+            row[0] = (int)StrategyId.NakedCall;
             row[1] = 0; //open
             row[2] = 5;
             row[3] = "";
@@ -357,7 +347,7 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 14;
+            row[0] = (int)StrategyId.NakedCall;
             row[1] = 0; //open
             row[2] = 6;
             row[3] = "";
@@ -367,126 +357,126 @@ namespace OptionsDataAccess
 
             // The open-status set goes from strategy 14 to 16; strategy 15 has closed rows only.
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 0; //open
             row[2] = 8;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 0; //open
             row[2] = 10;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 0; //open
             row[2] = 8;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 0; //open
             row[2] = 10;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 18;
+            row[0] = (int)StrategyId.LongCondor;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 18;
+            row[0] = (int)StrategyId.LongCondor;
             row[1] = 0; //open
             row[2] = 2;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 18;
+            row[0] = (int)StrategyId.LongCondor;
             row[1] = 0; //open
             row[2] = 4;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 19;
+            row[0] = (int)StrategyId.LongButterfly;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 19;
+            row[0] = (int)StrategyId.LongButterfly;
             row[1] = 0; //open
             row[2] = 2;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 19;
+            row[0] = (int)StrategyId.LongButterfly;
             row[1] = 0; //open
             row[2] = 4;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 20;
+            row[0] = (int)StrategyId.CalendarCallSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 20;
+            row[0] = (int)StrategyId.CalendarCallSpread;
             row[1] = 0; //open
             row[2] = 2; //DITM Adjustments
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 20;
+            row[0] = (int)StrategyId.CalendarCallSpread;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 21;
+            row[0] = (int)StrategyId.CalendarPutSpread;
             row[1] = 0; //open
             row[2] = 1; //just Adjustments Status
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 21;
+            row[0] = (int)StrategyId.CalendarPutSpread;
             row[1] = 0; //open
             row[2] = 2; //DITM Adjustments
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 21;
+            row[0] = (int)StrategyId.CalendarPutSpread;
             row[1] = 0; //open
             row[2] = 4; //Stop
             row[3] = "";
@@ -495,77 +485,77 @@ namespace OptionsDataAccess
             // The closed-status rows begin here. Every strategy from 1 to 21 gets adjustment 16
             // (sell), and most also get one more adjustment.
             row = dt.NewRow();
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 1;
+            row[0] = (int)StrategyId.LongStock;
             row[1] = 1; //closed
             row[2] = 6;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 2;
+            row[0] = (int)StrategyId.LongCallOption;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 2;
+            row[0] = (int)StrategyId.LongCallOption;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 3;
+            row[0] = (int)StrategyId.CoveredCall;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 3;
+            row[0] = (int)StrategyId.CoveredCall;
             row[1] = 1; //closed
             row[2] = 7;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 4;
+            row[0] = (int)StrategyId.ProtectivePut;
             row[1] = 1; //closed
             row[2] = 7;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 5;
+            row[0] = (int)StrategyId.BullCallSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 5;
+            row[0] = (int)StrategyId.BullCallSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 6;
+            row[0] = (int)StrategyId.BullPutSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
@@ -573,7 +563,7 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 6;
+            row[0] = (int)StrategyId.BullPutSpread;
             row[1] = 1; //closed
             row[2] = 4;
             row[3] = "";
@@ -581,14 +571,14 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 7;
+            row[0] = (int)StrategyId.CallBackSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
@@ -596,49 +586,49 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 8;
+            row[0] = (int)StrategyId.NakedPut;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 9;
+            row[0] = (int)StrategyId.ShortStock;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 10;
+            row[0] = (int)StrategyId.LongPutOption;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 10;
+            row[0] = (int)StrategyId.LongPutOption;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 11;
+            row[0] = (int)StrategyId.BearPutSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
@@ -646,42 +636,42 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 12;
+            row[0] = (int)StrategyId.BearCallSpread;
             row[1] = 1; //closed
             row[2] = 4;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 13;
+            row[0] = (int)StrategyId.PutBackSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 13;
+            row[0] = (int)StrategyId.PutBackSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 14;
+            row[0] = (int)StrategyId.NakedCall;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 15;
+            row[0] = (int)StrategyId.CollarTrade;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 15;
+            row[0] = (int)StrategyId.CollarTrade;
             row[1] = 1; //closed
             row[2] = 4;
             row[3] = "";
@@ -689,7 +679,7 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
@@ -697,27 +687,27 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 1; //closed
             row[2] = 12;
             row[3] = "";
             dt.Rows.Add(row);
             row = dt.NewRow();
-            row[0] = 16;
+            row[0] = (int)StrategyId.LongStraddle;
             row[1] = 1; //closed
             row[2] = 13;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 1; //closed
             row[2] = 12;
             row[3] = "";
@@ -725,35 +715,35 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 17;
+            row[0] = (int)StrategyId.LongStrangle;
             row[1] = 1; //closed
             row[2] = 13;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 18;
+            row[0] = (int)StrategyId.LongCondor;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 18;
+            row[0] = (int)StrategyId.LongCondor;
             row[1] = 1; //closed
             row[2] = 13;
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 19;
+            row[0] = (int)StrategyId.LongButterfly;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 19;
+            row[0] = (int)StrategyId.LongButterfly;
             row[1] = 1; //closed
             row[2] = 4;
             row[3] = "";
@@ -761,14 +751,14 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 20;
+            row[0] = (int)StrategyId.CalendarCallSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 20;
+            row[0] = (int)StrategyId.CalendarCallSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";
@@ -776,14 +766,14 @@ namespace OptionsDataAccess
 
 
             row = dt.NewRow();
-            row[0] = 21;
+            row[0] = (int)StrategyId.CalendarPutSpread;
             row[1] = 1; //closed
             row[2] = 16; //Sell
             row[3] = "";
             dt.Rows.Add(row);
 
             row = dt.NewRow();
-            row[0] = 21;
+            row[0] = (int)StrategyId.CalendarPutSpread;
             row[1] = 1; //closed
             row[2] = 3;
             row[3] = "";

@@ -5,7 +5,7 @@ namespace OptionsDataAccess
     using System.Data;
     using System.Data.OleDb;
     using System.Threading;
-    using prefsdataset = OptionsDataAccess.OptionsAppDataSet;
+    using optionsdataset = OptionsDataAccess.OptionsAppDataSet;
 
     /// <summary>
     /// Holds the trade journal rows loaded from the database, and writes added, changed and deleted
@@ -19,7 +19,7 @@ namespace OptionsDataAccess
         /// Created on first access to JournalView and reused afterwards.
         /// </summary>
         private DataView _journalView = null;
-        private prefsdataset.tblTradeDataTable _tbltrade = new prefsdataset.tblTradeDataTable();
+        private optionsdataset.tblTradeDataTable _tbltrade = new optionsdataset.tblTradeDataTable();
         private OleDbDataAdapter adapter;
         private object lockObject = new object();
         #endregion
@@ -165,7 +165,7 @@ namespace OptionsDataAccess
         /// <summary>
         /// Exposes the live table, so rows changed through it are sent on the next Update call.
         /// </summary>
-        public prefsdataset.tblTradeDataTable tbltrade
+        public optionsdataset.tblTradeDataTable tbltrade
         {
             get
             {
