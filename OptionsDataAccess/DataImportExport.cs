@@ -20,12 +20,12 @@ namespace OptionsDataAccess
         /// <summary>
         /// Import  a tab file structured the same way as the output table 
         /// </summary>
-        /// <param name="fullOutPutFilePath"></param>
+        /// <param name="fullInputFilePath"></param>
         /// <param name="dv"></param>
         /// <param name="firstRowIsHeader"></param>
-        public static void ImportTabFile(string fullOutPutFilePath, DataView dv, bool firstRowIsHeader)
+        public static void ImportTabFile(string fullInputFilePath, DataView dv, bool firstRowIsHeader)
         {
-            string[] lines = System.IO.File.ReadAllLines(fullOutPutFilePath);
+            string[] lines = System.IO.File.ReadAllLines(fullInputFilePath);
 
             for (int i = 0; i < lines.Length; i++)
             {
@@ -55,12 +55,12 @@ namespace OptionsDataAccess
         /// <summary>
         /// Import  a csv file structured the same way as the output
         /// </summary>
-        /// <param name="fullOutPutFilePath"></param>
+        /// <param name="fullInputFilePath"></param>
         /// <param name="dv"></param>
         /// <param name="firstRowIsHeader"></param>
-        public static void ImportCSVFile(string fullOutPutFilePath, DataView dv, bool firstRowIsHeader)
+        public static void ImportCSVFile(string fullInputFilePath, DataView dv, bool firstRowIsHeader)
         {
-            string[] lines = System.IO.File.ReadAllLines(fullOutPutFilePath);
+            string[] lines = System.IO.File.ReadAllLines(fullInputFilePath);
 
             for (int i = 0; i < lines.Length; i++)
             {
@@ -123,8 +123,7 @@ namespace OptionsDataAccess
 
                 for (int colCounter = 0; colCounter < gridDataTable.Columns.Count; colCounter++)
                 {
-                    object value = Convert.ToString(grid[colCounter, counter].Value);
-                    gridDataRow[colCounter] = value.ToString();
+                    gridDataRow[colCounter] = Convert.ToString(grid[colCounter, counter].Value);
                 }
                 gridDataTable.Rows.Add(gridDataRow);
 
@@ -218,8 +217,7 @@ namespace OptionsDataAccess
                 for (int colCounter = 0; colCounter < gridDataTable.Columns.Count; colCounter++)
                 {
                     // As in the tab export, a null cell value is written as an empty field.
-                    object value = Convert.ToString(grid[colCounter, counter].Value);
-                    gridDataRow[colCounter] = value.ToString();
+                    gridDataRow[colCounter] = Convert.ToString(grid[colCounter, counter].Value);
                 }
                 gridDataTable.Rows.Add(gridDataRow);
 

@@ -51,8 +51,8 @@ namespace OptionsDataAccess
         public static double CallTheta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
             // The annual theta is divided by 365 to give the change per calendar day.
-            double dTest = ((-((UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) / (2 * Math.Sqrt(Time))) - Interest * ExercisePrice * Math.Exp(-Interest * Time) * NdTwo(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)));
-            return dTest / 365;
+            double annualTheta = ((-((UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) / (2 * Math.Sqrt(Time))) - Interest * ExercisePrice * Math.Exp(-Interest * Time) * NdTwo(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)));
+            return annualTheta / 365;
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace OptionsDataAccess
 
         public static double PutTheta(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
         {
-            double dTest =  ((-((UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) / (2 * Math.Sqrt(Time))) + Interest * ExercisePrice * Math.Exp(-Interest * Time) * (1 - NdTwo(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend))));
-            return dTest / 365;
+            double annualTheta =  ((-((UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) / (2 * Math.Sqrt(Time))) + Interest * ExercisePrice * Math.Exp(-Interest * Time) * (1 - NdTwo(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend))));
+            return annualTheta / 365;
         }
 
         public static double CallRho(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
@@ -113,14 +113,14 @@ namespace OptionsDataAccess
             return (UpperBound + LowerBound) / 2.0;
         }
 
-        public static double ImpliedPutVolatility(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Volatility, double Dividend)
+        public static double ImpliedPutVolatility(double UnderlyingPrice, double ExercisePrice, double Time, double Interest, double Target, double Dividend)
         {
-            // Volatility holds the target put price; bisected as ImpliedCallVolatility does.
+            // Target is the put price; bisected as ImpliedCallVolatility does.
             double UpperBound = 5;
             double LowerBound = 0;
             while (UpperBound - LowerBound > .0001)
             {
-                if ((PutOption(UnderlyingPrice, ExercisePrice, Time, Interest, (UpperBound + LowerBound) / 2.0, Dividend)) > Volatility)
+                if ((PutOption(UnderlyingPrice, ExercisePrice, Time, Interest, (UpperBound + LowerBound) / 2.0, Dividend)) > Target)
                 {
                     UpperBound = (UpperBound + LowerBound) / 2.0;
                 }else

@@ -17,17 +17,17 @@ namespace OptionsDataAccess
 
             switch (positionTypeId)
             {
-                case 1:
+                case (int)PositionTypId.StockLong:
                     return "Long Stock";
-                case 2:
+                case (int)PositionTypId.StockShort:
                     return "Short Stock";
-                case 3:
+                case (int)PositionTypId.CallLong:
                     return "Long Call";
-                case 4:
+                case (int)PositionTypId.CallShort:
                     return "Short Call";
-                case 5:
+                case (int)PositionTypId.PutLong:
                     return "Long Put";
-                case 6:
+                case (int)PositionTypId.PutShort:
                     return "Short Put";
                 default:
                     return "Unkown";
@@ -60,17 +60,17 @@ namespace OptionsDataAccess
 
             switch (positionTypeId)
             {
-                case 1:
+                case (int)PositionTypId.StockLong:
                     return SecurityTypeId.Stock;
-                case 2:
+                case (int)PositionTypId.StockShort:
                     return SecurityTypeId.Stock;
-                case 3:
+                case (int)PositionTypId.CallLong:
                     return SecurityTypeId.Call;
-                case 4:
+                case (int)PositionTypId.CallShort:
                     return SecurityTypeId.Call;
-                case 5:
+                case (int)PositionTypId.PutLong:
                     return SecurityTypeId.Put;
-                case 6:
+                case (int)PositionTypId.PutShort:
                     return SecurityTypeId.Put;
                 default:
                     return SecurityTypeId.Stock;
@@ -85,18 +85,18 @@ namespace OptionsDataAccess
         {
             if (actionType == 0)
             {
-                if (securityTypeId == 0)
+                if (securityTypeId == (int)SecurityTypeId.Stock)
                     return PositionTypId.StockLong;
-                else if (securityTypeId == 1)
+                else if (securityTypeId == (int)SecurityTypeId.Call)
                     return PositionTypId.CallLong;
                 else
                     return PositionTypId.PutLong;
             }
             else
             {
-                if (securityTypeId == 0)
+                if (securityTypeId == (int)SecurityTypeId.Stock)
                     return PositionTypId.StockShort;
-                else if (securityTypeId == 1)
+                else if (securityTypeId == (int)SecurityTypeId.Call)
                     return PositionTypId.CallShort;
                 else
                     return PositionTypId.PutShort;
@@ -112,8 +112,7 @@ namespace OptionsDataAccess
             if (quantity <= 0)
                 isShort = 1;
             
-            string[] strArray = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L" };
-            List<string> tempList = new List<string>(strArray);
+            List<string> callMonthCodes = new List<string> { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L" };
             SecurityTypeId securityTypeId;
             securityTypeId = SecurityTypeId.Stock;
             // Only a positive strike marks an option. Such a symbol needs at least two characters,
@@ -122,7 +121,7 @@ namespace OptionsDataAccess
             {
                 // The second-to-last character decides the type: A to L gives Call, anything else
                 // gives Put. For example, "QQQAB" has 'A' there, so it is a Call.
-                if (tempList.Contains(symbol.Substring(symbol.Length - 2, 1)))
+                if (callMonthCodes.Contains(symbol.Substring(symbol.Length - 2, 1)))
                     securityTypeId = SecurityTypeId.Call;
                 else
                     securityTypeId = SecurityTypeId.Put;
@@ -167,49 +166,49 @@ namespace OptionsDataAccess
 
             switch (strategyId)
             {
-                case 1:
+                case (int)StrategyId.LongStock:
                     return "Long Stock";
-                case 2:
+                case (int)StrategyId.LongCallOption:
                     return "Long Call Option";
-                case 3:
+                case (int)StrategyId.CoveredCall:
                     return "Covered Call";
-                case 4:
+                case (int)StrategyId.ProtectivePut:
                     return "Protective Put";
-                case 5:
+                case (int)StrategyId.BullCallSpread:
                     return "Bull Call Spread";
-                case 6:
+                case (int)StrategyId.BullPutSpread:
                     return "Bull Put Spread";
-                case 7:
+                case (int)StrategyId.CallBackSpread:
                     return "Call Back Spread";
-                case 8:
+                case (int)StrategyId.NakedPut:
                     return "Naked Put";
-                case 9:
+                case (int)StrategyId.ShortStock:
                     return "Short Stock";
-                case 10:
+                case (int)StrategyId.LongPutOption:
                     return "Long Put Option";
-                case 11:
+                case (int)StrategyId.BearPutSpread:
                     return "Bear Put Spread";
-                case 12:
+                case (int)StrategyId.BearCallSpread:
                     return "Bear Call Spread";
-                case 13:
+                case (int)StrategyId.PutBackSpread:
                     return "Put Back Spread";
-                case 14:
+                case (int)StrategyId.NakedCall:
                     return "Naked Call";
-                case 15:
+                case (int)StrategyId.CollarTrade:
                     return "Collar Trade";
-                case 16:
+                case (int)StrategyId.LongStraddle:
                     return "Long Straddle";
-                case 17:
+                case (int)StrategyId.LongStrangle:
                     return "Long Strangle";
-                case 18:
+                case (int)StrategyId.LongCondor:
                     return "Long Condor";
-                case 19:
+                case (int)StrategyId.LongButterfly:
                     return "Long Butterfly";
-                case 20:
+                case (int)StrategyId.CalendarCallSpread:
                     return "Calendar Call Spread";
-                case 21:
+                case (int)StrategyId.CalendarPutSpread:
                     return "Calendar Put Spread";
-                case 22:
+                case (int)StrategyId.Unknown:
                     return "Unkown Strategy";
                 default:
                     return "Unkown Strategy";

@@ -53,9 +53,9 @@ namespace OptionsDataAccess
             set { mStrikePrice = value; }
             get { return mStrikePrice; }
         }
-        int mOptionOpen;
+        int mOptionOpenInterest;
         /// <summary>
-        /// OptionVol stores into mOptionVol, declared further down; mOptionOpen belongs to
+        /// OptionVol stores into mOptionVol, declared further down; mOptionOpenInterest belongs to
         /// OptionOpenInterest.
         /// </summary>
         public int OptionVol
@@ -65,8 +65,8 @@ namespace OptionsDataAccess
         }
         public int OptionOpenInterest
         {
-            set { mOptionOpen = value; }
-            get { return mOptionOpen; }
+            set { mOptionOpenInterest = value; }
+            get { return mOptionOpenInterest; }
         }
         double mOptionChange;
         public double OptionChange

@@ -84,9 +84,9 @@ namespace OptionsDataAccess
         {
             //See if this is a simulation
             if (OverrideDataConnection)            
-                QuotesFromServerStock.AddRange(QuoteDateYahooDataSourceStockSimulate(quoteStringList));            
+                QuotesFromServerStock.AddRange(QuoteDataYahooDataSourceStockSimulate(quoteStringList));            
             else            
-                QuoteDateYahooDataSourceStock(quoteStringList);
+                QuoteDataYahooDataSourceStock(quoteStringList);
 
             // Both paths append to QuotesFromServerStock: the live path itself, the simulate path
             // through the list it returns.
@@ -103,8 +103,8 @@ namespace OptionsDataAccess
             //See if this is a simulation
             if (OverrideDataConnection)
             { 
-                foreach (var thisOption in getOptionChainData)
-                    QuoteDataSimulateYahooDataSourceOptionChain(thisOption.Split('*')[0], UtilityFunctions.ThirdFridayOfMonth(DateTime.ParseExact(thisOption.Split('*')[1], "yyyy-MM", CultureInfo.InvariantCulture)));
+                foreach (var optionKey in getOptionChainData)
+                    QuoteDataSimulateYahooDataSourceOptionChain(optionKey.Split('*')[0], UtilityFunctions.ThirdFridayOfMonth(DateTime.ParseExact(optionKey.Split('*')[1], "yyyy-MM", CultureInfo.InvariantCulture)));
             } else
                 QuoteDataYahooDataSourceOptionChain(getOptionChainData);
 
@@ -117,7 +117,7 @@ namespace OptionsDataAccess
         /// Quotes the data yahoo data source.
         /// </summary>
         [SuppressMessage("Microsoft.Performance", "CA1820:TestForEmptyStringsUsingStringLength")]
-        private List<QuoteStockData> QuoteDateYahooDataSourceStock(List<String> quoteStringList)
+        private List<QuoteStockData> QuoteDataYahooDataSourceStock(List<String> quoteStringList)
         {
             // This consumes the caller's list. Each pass removes the symbols it sends, so after
             // the call the list passed in is empty.
@@ -136,10 +136,9 @@ namespace OptionsDataAccess
 
                 string requestsString = string.Join(",", subQuoteStringList);
 
-                String s = requestsString;
                 // This strips trailing commas so the query string does not end with an empty
                 // symbol. Joining a batch whose last entry is empty would otherwise leave one.
-                requestsString = s.TrimEnd(new Char[] { Convert.ToChar(",", CultureInfo.InvariantCulture) });
+                requestsString = requestsString.TrimEnd(new Char[] { ',' });
                 
                 //----------------------------------------------------------------------
                 //Get the stock quote
@@ -173,7 +172,7 @@ namespace OptionsDataAccess
                             QuoteStockData quoteData = new QuoteStockData();
                             // Fields are split on every comma with no regard to quotes, so a
                             // quoted value that contains a comma shifts all later field indexes.
-                            string[] substrings = InputString.Split(Convert.ToChar(",", CultureInfo.InvariantCulture));
+                            string[] substrings = InputString.Split(',');
                             string symbol = substrings[0].Replace("\"", "");
                             quoteData.symbol = symbol.Trim().ToUpper();
                             // Lines with fewer than 17 fields are skipped without a quote being
@@ -191,26 +190,26 @@ namespace OptionsDataAccess
                                 // before am/pm so the combined text parses. An empty or N/A date
                                 // falls back to the local current time.
                                 if (substrings[2] != null && substrings[2] != "" && substrings[2].IndexOf("N/A") < 0)
-                                    quoteData.date = Convert.ToDateTime(Convert.ToDateTime(substrings[2].Replace("\"", "") + " " + substrings[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), CultureInfo.InvariantCulture), CultureInfo.CurrentCulture);
+                                    quoteData.date = Convert.ToDateTime(substrings[2].Replace("\"", "") + " " + substrings[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), CultureInfo.InvariantCulture);
                                 else
                                     quoteData.date = DateTime.Now;
                             }
                             catch
                             {
                                 quoteData.date = DateTime.Now;
-                                errorTracking = errorTracking + "quoteData.date" + substrings[2].ToString();
+                                errorTracking = errorTracking + "quoteData.date" + substrings[2];
                             }
                             try
                             {
                                 if (substrings[4] != null && substrings[4] != "" && substrings[4].IndexOf("N/A") < 0)
                                     quoteData.change = Math.Round(Convert.ToDecimal(substrings[4].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
-                                    quoteData.change = Convert.ToDecimal(0);
+                                    quoteData.change = 0;
                             }
                             catch
                             {
                                 quoteData.change = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.change" + substrings[4].ToString();
+                                errorTracking = errorTracking + "quoteData.change" + substrings[4];
                             }
                             try
                             {
@@ -222,7 +221,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.open = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.open" + substrings[5].ToString();
+                                errorTracking = errorTracking + "quoteData.open" + substrings[5];
                             }
                             try
                             {
@@ -234,7 +233,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.high = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.high" + substrings[6].ToString();
+                                errorTracking = errorTracking + "quoteData.high" + substrings[6];
                             }
                             try
                             {
@@ -246,7 +245,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.low = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.low" + substrings[7].ToString();
+                                errorTracking = errorTracking + "quoteData.low" + substrings[7];
 
                             }
                             try
@@ -259,7 +258,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.volume = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.volume" + substrings[8].ToString();
+                                errorTracking = errorTracking + "quoteData.volume" + substrings[8];
                             }
                             // Field 12 is never read, and this market-cap field is kept as text
                             // without parsing.
@@ -277,19 +276,19 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.PrevClose = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.PrevClose" + substrings[10].ToString();
+                                errorTracking = errorTracking + "quoteData.PrevClose" + substrings[10];
                             }
                             try
                             {
                                 if (substrings[11] != null && substrings[11] != "" && substrings[11].IndexOf("N/A") < 0)
-                                    quoteData.PctChange = Convert.ToDouble(Convert.ToDouble(substrings[11].Replace("\"", "").Replace("%", ""), CultureInfo.InvariantCulture), CultureInfo.CurrentCulture);
+                                    quoteData.PctChange = Convert.ToDouble(substrings[11].Replace("\"", "").Replace("%", ""), CultureInfo.InvariantCulture);
                                 else
                                     quoteData.PctChange = 0;
                             }
                             catch
                             {
                                 quoteData.PctChange = 0;
-                                errorTracking = errorTracking + "quoteData.PctChange" + substrings[11].ToString();
+                                errorTracking = errorTracking + "quoteData.PctChange" + substrings[11];
                             }
                             try
                             {
@@ -299,7 +298,7 @@ namespace OptionsDataAccess
                                     // The annual range arrives as "low - high". Each side is
                                     // reformatted as currency in the current culture. A value
                                     // without a dash throws on index 1 and leaves the range empty.
-                                    string[] substringsRange = checkRange.Split(new Char[] { Convert.ToChar("-", CultureInfo.InvariantCulture) });
+                                    string[] substringsRange = checkRange.Split(new Char[] { '-' });
 
                                     quoteData.AnnRange = Convert.ToDecimal(substringsRange[0].Trim(), CultureInfo.InvariantCulture).ToString("c", CultureInfo.CurrentCulture) + " - " + Convert.ToDecimal(substringsRange[1].Trim(), CultureInfo.InvariantCulture).ToString("c", CultureInfo.CurrentCulture);
                                 }
@@ -309,7 +308,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.AnnRange = "";
-                                errorTracking = errorTracking + "quoteData.AnnRange" + substrings[13].ToString();
+                                errorTracking = errorTracking + "quoteData.AnnRange" + substrings[13];
                             }
                             try
                             {
@@ -321,19 +320,19 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.earns = new Decimal(0);
-                                errorTracking = errorTracking + "quoteData.earns" + substrings[14].ToString();
+                                errorTracking = errorTracking + "quoteData.earns" + substrings[14];
                             }
                             try
                             {
                                 if (substrings[15] != null && substrings[15] != "" && substrings[15].IndexOf("N/A") < 0)
                                     quoteData.PE = Math.Round(Convert.ToDecimal(substrings[15].Replace("\"", ""), CultureInfo.InvariantCulture), 2);
                                 else
-                                    quoteData.PE = Convert.ToDecimal(0);
+                                    quoteData.PE = 0;
                             }
                             catch
                             {
-                                quoteData.PE = Convert.ToDecimal(0);
-                                errorTracking = errorTracking + "quoteData.PE" + substrings[15].ToString();
+                                quoteData.PE = 0;
+                                errorTracking = errorTracking + "quoteData.PE" + substrings[15];
                             }
                             try
                             {
@@ -345,7 +344,7 @@ namespace OptionsDataAccess
                             catch
                             {
                                 quoteData.name = "";
-                                errorTracking = errorTracking + "quoteData.name" + substrings[16].ToString();
+                                errorTracking = errorTracking + "quoteData.name" + substrings[16];
                             }
                             // The quote is marked invalid only when the name equals the symbol and
                             // the price is zero.
@@ -404,25 +403,24 @@ namespace OptionsDataAccess
             
         }
         /// <summary>
-        /// Quotes the date yahoo data source stock simulate.
+        /// Quotes the data yahoo data source stock simulate.
         /// </summary>
         /// <param name="quoteStringList">The quote string list.</param>
         /// <returns></returns>
         /// <remarks></remarks>
-        private List<QuoteStockData> QuoteDateYahooDataSourceStockSimulate(List<String> quoteStringList)
+        private List<QuoteStockData> QuoteDataYahooDataSourceStockSimulate(List<String> quoteStringList)
         {
             List<QuoteStockData> quotesFromServerStock = new List<QuoteStockData>();
             // The simulator does not consume the caller's list, unlike the live path.
             String requestsString = string.Join(",", quoteStringList.ToArray());
 
-            String s = requestsString;
-            requestsString = s.TrimEnd(new Char[] { Convert.ToChar(",", CultureInfo.InvariantCulture) });
+            requestsString = requestsString.TrimEnd(new Char[] { ',' });
 
             //fills a list of current quotes for all underlying tickers
             try
             {
                 int tickerCount = 0;
-                string[] arryTickers = requestsString.Split(new Char[] { Convert.ToChar(",", CultureInfo.InvariantCulture) });
+                string[] arryTickers = requestsString.Split(new Char[] { ',' });
                 string ticker = arryTickers[tickerCount];
                 // The seed is the millisecond part of the clock, so only 1000 distinct random
                 // sequences are possible.
@@ -432,10 +430,10 @@ namespace OptionsDataAccess
                 {
                     QuoteStockData quoteData = new QuoteStockData();
 
-                    string[] substrings = ticker.Split(new Char[] { Convert.ToChar(",", CultureInfo.InvariantCulture) });
+                    string[] substrings = ticker.Split(new Char[] { ',' });
                     string symbol = substrings[0].Replace("\"", "");
                     quoteData.symbol = symbol.Trim().ToUpper();
-                    quoteData.price = Convert.ToDecimal(rand.Next(1, 30));
+                    quoteData.price = rand.Next(1, 30);
                     quoteData.date = DateTime.Now;
 
                     // Next(-1, 1) returns only -1 or 0, and a 0 is mapped to 1, so the change is
@@ -449,7 +447,7 @@ namespace OptionsDataAccess
                     quoteData.newLow = new decimal(0);
                     // The open is derived from price minus change. For example, a price of 10 and
                     // a change of 0.4 give an open of 9.6.
-                    quoteData.open = Convert.ToDecimal(quoteData.price - quoteData.change);
+                    quoteData.open = quoteData.price - quoteData.change;
                     quoteData.high = quoteData.price + 1;
                     quoteData.low = quoteData.price - 1;
                     quoteData.volume = rand.Next(100000, 10000000);
@@ -507,14 +505,14 @@ namespace OptionsDataAccess
             try
             {
                 //we want to first bring down a few options that are ATM to estimate Et
-                foreach (var thisOption in getOptionChainData)
+                foreach (var optionKey in getOptionChainData)
                 {
                     // Each request string has the form "TICKER*YYYY-MM", as built by
                     // CreateOptionString. A string with no '*' throws and ends all remaining
                     // requests through the catch.
-                    var optionStuffings = thisOption.Split(Convert.ToChar("*", CultureInfo.InvariantCulture));
-                    var ticker = optionStuffings[0];
-                    var expireMonth = optionStuffings[1];
+                    var optionKeyParts = optionKey.Split('*');
+                    var ticker = optionKeyParts[0];
+                    var expireMonth = optionKeyParts[1];
                     var request = WebRequest.Create(Properties.Settings.Default.OptionChainBaseAddress + "/q/op?s=" + ticker + "&m=" + expireMonth);
                     request.Timeout = 30000;
                     var response = request.GetResponse();
@@ -547,7 +545,7 @@ namespace OptionsDataAccess
                         htmlData = Regex.Replace(htmlData, "\\.X", " ", RegexOptions.IgnoreCase);
                         //trim off the double spaces when converting our html to string.
                         htmlData = Regex.Replace(htmlData, " +", " ", RegexOptions.Singleline).Trim();
-                        var substrings = htmlData.Split(Convert.ToChar(" ", CultureInfo.InvariantCulture));
+                        var substrings = htmlData.Split(' ');
                         if (substrings[0].ToUpper() != "N/A")
                             op.strikePrice = Convert.ToDecimal(substrings[0], CultureInfo.InvariantCulture);
                         if (substrings[1].ToUpper() != "N/A")
@@ -572,11 +570,10 @@ namespace OptionsDataAccess
                         //create a timestamp
                         op.ticker = ticker;
                         op.pricedate = DateTime.Now;
-                        var expireDate = expireMonth;
-                        var expireMonths = expireDate.Split(Convert.ToChar("-", CultureInfo.InvariantCulture));
+                        var yearAndMonth = expireMonth.Split('-');
                         // The expiry is the third Friday of the requested month. For example,
                         // "2013-05" is passed in as 1 May 2013.
-                        op.expiredate = UtilityFunctions.ThirdFridayOfMonth(new DateTime(Convert.ToInt32(expireMonths[0]), Convert.ToInt32(expireMonths[1]), 1));
+                        op.expiredate = UtilityFunctions.ThirdFridayOfMonth(new DateTime(Convert.ToInt32(yearAndMonth[0]), Convert.ToInt32(yearAndMonth[1]), 1));
 
                         OptionChains.Add(op);
 
@@ -606,10 +603,10 @@ namespace OptionsDataAccess
         /// Quotes the data simulate yahoo data source option chain.
         /// </summary>
         /// <param name="ticker">The ticker.</param>
-        /// <param name="expireMonth">The expire month.</param>
+        /// <param name="expireDate">The expire date.</param>
         /// <returns></returns>
         /// <remarks></remarks>
-        private List<QuoteOptionData> QuoteDataSimulateYahooDataSourceOptionChain(String ticker, DateTime expireMonth)
+        private List<QuoteOptionData> QuoteDataSimulateYahooDataSourceOptionChain(String ticker, DateTime expireDate)
         {
 
             try
@@ -622,7 +619,7 @@ namespace OptionsDataAccess
                                  {
                                      symbol = ticker + "P" + i.ToString(),
                                      securityTypeId = SecurityTypeId.Put,
-                                     expiredate = expireMonth,
+                                     expiredate = expireDate,
                                      ticker = ticker
                                  };
                     OptionChains.Add(op);
@@ -633,7 +630,7 @@ namespace OptionsDataAccess
                                  {
                                      symbol = ticker + "C" + i.ToString(),
                                      securityTypeId = SecurityTypeId.Call,
-                                     expiredate = expireMonth,
+                                     expiredate = expireDate,
                                      ticker = ticker
                                  };
                     OptionChains.Add(op);

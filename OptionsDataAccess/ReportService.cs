@@ -60,10 +60,10 @@ namespace OptionsDataAccess
             OleDbDataAdapter da;
                       
 
-            foreach (KeyValuePair<string, string> x in ReportSQL)
+            foreach (KeyValuePair<string, string> reportQuery in ReportSQL)
             {
                 // A connection that is closed is opened and closed by Fill for each query.
-                da = new OleDbDataAdapter(x.Value, con);
+                da = new OleDbDataAdapter(reportQuery.Value, con);
 
                 if (SQLParams != null)
                 {
@@ -77,7 +77,7 @@ namespace OptionsDataAccess
                             da.SelectCommand.Parameters.Add((OleDbParameter)((ICloneable)param).Clone());
                     }
                 }
-                da.Fill(_reportDataSet, x.Key);
+                da.Fill(_reportDataSet, reportQuery.Key);
             }
         }
 

@@ -42,21 +42,21 @@ namespace OptionsDataAccess
             {
                 ReportParams.Add(new ReportParameter("StartDate", startDate.ToString()));
                 ReportParams.Add(new ReportParameter("EndDate", endate.ToString()));
-                OleDbParameter startDat = new OleDbParameter("@StartDate", OleDbType.Date);
-                startDat.Value = startDate;
-                SQLParams.Add(startDat);
-                OleDbParameter endDat = new OleDbParameter("@EndDate", OleDbType.Date);
-                endDat.Value = endate;
-                SQLParams.Add(endDat);
+                OleDbParameter psqlStartDate = new OleDbParameter("@StartDate", OleDbType.Date);
+                psqlStartDate.Value = startDate;
+                SQLParams.Add(psqlStartDate);
+                OleDbParameter psqlEndDate = new OleDbParameter("@EndDate", OleDbType.Date);
+                psqlEndDate.Value = endate;
+                SQLParams.Add(psqlEndDate);
 
                 whereClause += " EnterDate >= @StartDate and EnterDate <= @EndDate";
             }
             // An accountID of 0 means all accounts and adds no filter.
             if (accountID != 0)
             {
-                OleDbParameter accountId = new OleDbParameter("@AccountId", OleDbType.Integer);
-                accountId.Value = accountID;
-                SQLParams.Add(accountId);
+                OleDbParameter psqlAccountId = new OleDbParameter("@AccountId", OleDbType.Integer);
+                psqlAccountId.Value = accountID;
+                SQLParams.Add(psqlAccountId);
 
                 if (whereClause.Length > 0)
                     whereClause += " and tblAccount.AccountId = @AccountId";

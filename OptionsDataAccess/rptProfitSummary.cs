@@ -19,10 +19,8 @@ namespace OptionsDataAccess
             {
                 // The report parameters use the current culture's date format, while the SQL
                 // filter uses typed date values.
-                ReportParameter rptStartDate = new ReportParameter("StartDate", startDate.ToString());
-                ReportParameter rptEndDate = new ReportParameter("EndDate", endate.ToString());
-                ReportParams.Add(rptStartDate);
-                ReportParams.Add(rptEndDate);
+                ReportParams.Add(new ReportParameter("StartDate", startDate.ToString()));
+                ReportParams.Add(new ReportParameter("EndDate", endate.ToString()));
 
                 //Now set any variables
                 OleDbParameter psqlStartDate = new OleDbParameter("@StartDate", OleDbType.Date);

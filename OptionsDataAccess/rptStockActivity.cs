@@ -12,7 +12,7 @@ namespace OptionsDataAccess
         public rptStockActivity(string reportPath, int accountID, bool allDates, DateTime startDate, DateTime endate ) : base(reportPath, accountID, allDates, startDate, endate )
         {
             ReportPath = reportPath;
-            string s = "SELECT tblStockTicker.StockName,tblStockTicker.TickerId, tblStockTicker.IsWatched, tblStockTicker.Price, tblStockTicker.PriceDate, tblStockTicker.AnnRange, tblStockTicker.Earnings, tblStockTicker.PE, tblWatch.WatchName, tblStockTickerNotes.NoteDate, tblStockTickerNotes.NoteText, tblStockTickerNotes.NotePrice FROM ((tblStockTicker Inner JOIN tblWatchStock ON tblStockTicker.TickerId = tblWatchStock.TickerId) inner JOIN tblWatch ON tblWatchStock.WatchId = tblWatch.WatchId) LEFT JOIN tblStockTickerNotes ON tblStockTicker.TickerId = tblStockTickerNotes.TickerId";
+            string sql = "SELECT tblStockTicker.StockName,tblStockTicker.TickerId, tblStockTicker.IsWatched, tblStockTicker.Price, tblStockTicker.PriceDate, tblStockTicker.AnnRange, tblStockTicker.Earnings, tblStockTicker.PE, tblWatch.WatchName, tblStockTickerNotes.NoteDate, tblStockTickerNotes.NoteText, tblStockTickerNotes.NotePrice FROM ((tblStockTicker Inner JOIN tblWatchStock ON tblStockTicker.TickerId = tblWatchStock.TickerId) inner JOIN tblWatch ON tblWatchStock.WatchId = tblWatch.WatchId) LEFT JOIN tblStockTickerNotes ON tblStockTicker.TickerId = tblStockTickerNotes.TickerId";
             string where = "";
 
 
@@ -24,12 +24,12 @@ namespace OptionsDataAccess
                 ReportParams.Add(new Microsoft.Reporting.WinForms.ReportParameter("EndDate", endate.ToString()));
                 // Parameters bind by position. @StartDate is added before @EndDate to match their
                 // order in the condition. This pair precedes the second query's pair in SQLParams.
-                System.Data.OleDb.OleDbParameter oleParam = new System.Data.OleDb.OleDbParameter("@StartDate", System.Data.OleDb.OleDbType.Date);
-                oleParam.Value = startDate;
-                SQLParams.Add(oleParam);
-                System.Data.OleDb.OleDbParameter oleParam1 = new System.Data.OleDb.OleDbParameter("@EndDate", System.Data.OleDb.OleDbType.Date);
-                oleParam1.Value = endate;
-                SQLParams.Add(oleParam1);
+                System.Data.OleDb.OleDbParameter psqlStartDate = new System.Data.OleDb.OleDbParameter("@StartDate", System.Data.OleDb.OleDbType.Date);
+                psqlStartDate.Value = startDate;
+                SQLParams.Add(psqlStartDate);
+                System.Data.OleDb.OleDbParameter psqlEndDate = new System.Data.OleDb.OleDbParameter("@EndDate", System.Data.OleDb.OleDbType.Date);
+                psqlEndDate.Value = endate;
+                SQLParams.Add(psqlEndDate);
                 
                 where += " tblStockTickerNotes.NoteDate >= @StartDate and tblStockTickerNotes.NoteDate <= @EndDate";
             }
@@ -42,9 +42,9 @@ namespace OptionsDataAccess
             if (where.Length > 0)
                 where = " where " + where;
 
-            s = s + where;
-            ReportSQL.Add("rptStockActivity", s);
-            s = "SELECT * from tblStockTickerNotes ";
+            sql = sql + where;
+            ReportSQL.Add("rptStockActivity", sql);
+            sql = "SELECT * from tblStockTickerNotes ";
             where = "";
 
 
@@ -53,12 +53,12 @@ namespace OptionsDataAccess
                
                 // Both parameters share one name, so only the order of addition decides the
                 // bounds: the start date first, the end date second.
-                System.Data.OleDb.OleDbParameter oleParam = new System.Data.OleDb.OleDbParameter("@NoteDate", System.Data.OleDb.OleDbType.Date);
-                oleParam.Value = startDate;
-                SQLParams.Add(oleParam);
-                System.Data.OleDb.OleDbParameter oleParam1 = new System.Data.OleDb.OleDbParameter("@NoteDate", System.Data.OleDb.OleDbType.Date);
-                oleParam1.Value = endate;
-                SQLParams.Add(oleParam1);
+                System.Data.OleDb.OleDbParameter psqlStartDate = new System.Data.OleDb.OleDbParameter("@NoteDate", System.Data.OleDb.OleDbType.Date);
+                psqlStartDate.Value = startDate;
+                SQLParams.Add(psqlStartDate);
+                System.Data.OleDb.OleDbParameter psqlEndDate = new System.Data.OleDb.OleDbParameter("@NoteDate", System.Data.OleDb.OleDbType.Date);
+                psqlEndDate.Value = endate;
+                SQLParams.Add(psqlEndDate);
 
                 where += " NoteDate >= @NoteDate and NoteDate <= @NoteDate";
             }
@@ -69,8 +69,8 @@ namespace OptionsDataAccess
             if (where.Length > 0)
                 where = " where " + where;
 
-            s = s + where;
-            ReportSQL.Add("tblStockTickerNotes", s);
+            sql = sql + where;
+            ReportSQL.Add("tblStockTickerNotes", sql);
         }
                 
     }

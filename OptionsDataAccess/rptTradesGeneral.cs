@@ -29,12 +29,12 @@ namespace OptionsDataAccess
                 // OleDb binds parameters by position, not by name, so these must be added in the
                 // same order their placeholders appear in the where clause: start date, end date,
                 // then account.
-                OleDbParameter pm1 = new OleDbParameter("@StartDate", System.Data.OleDb.OleDbType.Date);
-                pm1.Value = startDate;
-                SQLParams.Add(pm1);
-                OleDbParameter pm2 = new OleDbParameter("@EndDate", System.Data.OleDb.OleDbType.Date);
-                pm2.Value = endate;
-                SQLParams.Add(pm2);
+                OleDbParameter psqlStartDate = new OleDbParameter("@StartDate", System.Data.OleDb.OleDbType.Date);
+                psqlStartDate.Value = startDate;
+                SQLParams.Add(psqlStartDate);
+                OleDbParameter psqlEndDate = new OleDbParameter("@EndDate", System.Data.OleDb.OleDbType.Date);
+                psqlEndDate.Value = endate;
+                SQLParams.Add(psqlEndDate);
                 // Both bounds are inclusive; an end date carrying midnight excludes trades entered
                 // later that same day.
                 sWhere += " EnterDate >= @StartDate and EnterDate <= @EndDate";
@@ -43,9 +43,9 @@ namespace OptionsDataAccess
             // added.
             if( accountID != 0 )
             {
-                OleDbParameter pm3 = new OleDbParameter("@AccountId", System.Data.OleDb.OleDbType.Integer);
-                pm3.Value = accountID;
-                SQLParams.Add(pm3);
+                OleDbParameter psqlAccountId = new OleDbParameter("@AccountId", System.Data.OleDb.OleDbType.Integer);
+                psqlAccountId.Value = accountID;
+                SQLParams.Add(psqlAccountId);
                 if( sWhere.Length > 0 )
                     sWhere += " and tblAccount.AccountId = @AccountId";
                 else

@@ -13,7 +13,7 @@ namespace OptionsDataAccess
            ReportPath = reportPath;
            // The LEFT JOIN keeps trades with no matching account; the INNER JOIN drops trades
            // whose strategy is missing.
-           string parent = "SELECT tblAccount.AccountId, tblAccount.AccountName, tblAccount.AccountTypeId, tblTrade.TradeId, tblTrade.DebitTrade, tblTrade.CreditTrade, tblTrade.StrategyId, tblOptionStrategy.StrategyName, tblTrade.Profit, tblTrade.ReturnPct FROM  (tblTrade LEFT JOIN tblAccount ON tblTrade.AccountId = tblAccount.AccountId) INNER JOIN tblOptionStrategy ON tblTrade.StrategyId = tblOptionStrategy.StrategyId";
+           string sql = "SELECT tblAccount.AccountId, tblAccount.AccountName, tblAccount.AccountTypeId, tblTrade.TradeId, tblTrade.DebitTrade, tblTrade.CreditTrade, tblTrade.StrategyId, tblOptionStrategy.StrategyName, tblTrade.Profit, tblTrade.ReturnPct FROM  (tblTrade LEFT JOIN tblAccount ON tblTrade.AccountId = tblAccount.AccountId) INNER JOIN tblOptionStrategy ON tblTrade.StrategyId = tblOptionStrategy.StrategyId";
            string where = "";
 
            // Date parameters go in before the account one because OleDb binds by position,
@@ -24,13 +24,13 @@ namespace OptionsDataAccess
                ReportParams.Add(new ReportParameter("StartDate", startDate.ToString()));
                ReportParams.Add(new ReportParameter("EndDate", endate.ToString()));
 
-               OleDbParameter param3 = new OleDbParameter("@StartDate", OleDbType.Date);
-               param3.Value = startDate;
-               SQLParams.Add(param3);
+               OleDbParameter psqlStartDate = new OleDbParameter("@StartDate", OleDbType.Date);
+               psqlStartDate.Value = startDate;
+               SQLParams.Add(psqlStartDate);
 
-               OleDbParameter param4 = new OleDbParameter("@EndDate", OleDbType.Date);
-               param4.Value = endate;
-               SQLParams.Add(param4);
+               OleDbParameter psqlEndDate = new OleDbParameter("@EndDate", OleDbType.Date);
+               psqlEndDate.Value = endate;
+               SQLParams.Add(psqlEndDate);
 
 
                where = where + " EnterDate >= @StartDate and EnterDate <= @EndDate";
@@ -39,9 +39,9 @@ namespace OptionsDataAccess
            // An accountID of 0 means all accounts.
            if (accountID != 0)
            {
-               OleDbParameter param1 = new OleDbParameter("@AccountId", OleDbType.Integer);
-               param1.Value = accountID;
-               SQLParams.Add(param1);
+               OleDbParameter psqlAccountId = new OleDbParameter("@AccountId", OleDbType.Integer);
+               psqlAccountId.Value = accountID;
+               SQLParams.Add(psqlAccountId);
 
                if (where.Length > 0)
                    where = where + " and tblAccount.AccountId = @AccountId";
@@ -53,9 +53,9 @@ namespace OptionsDataAccess
            if (where.Length > 0)
                where = " where "+ where;
 
-           parent = parent + where;
+           sql = sql + where;
 
-           ReportSQL.Add("rptTradingPercents", parent);
+           ReportSQL.Add("rptTradingPercents", sql);
        }
         #endregion
     }
