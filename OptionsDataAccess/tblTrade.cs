@@ -37,7 +37,7 @@ namespace OptionsDataAccess
             // tblTradeDataTable for Fill to populate the typed columns.
             adapter.SelectCommand.CommandType = CommandType.StoredProcedure;
 
-            // OleDb ignores parameter names and binds by position. The 38 Parameters.Add calls
+            // OleDb ignores parameter names and binds by position. The 39 Parameters.Add calls
             // below must follow the placeholder order in this statement exactly, including TradeId
             // last for the WHERE clause. A column added to the SET list needs its parameter
             // inserted at the same position.
